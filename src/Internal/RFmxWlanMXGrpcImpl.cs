@@ -10,7 +10,6 @@ using System.Security;
 
 namespace NationalInstruments.RFmx.WlanMX.Internal
 {
-    [SecurityCritical]
     internal sealed partial class RFmxWlanMXGrpcImpl : RFmxWlanMXSubObject, IRFmxWlanMXImpl, IDisposable, IGrpcConnectionObserver
     {
         /// <summary>

@@ -258,7 +258,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             {
                 return null;
             }
-            return this.CreateException($"{errorDescription}{Environment.NewLine}{RFmxWlanMXExceptionBuilder.GetResourceString("xErrorCode")}: {status}");
+            return CreateException($"{errorDescription}{Environment.NewLine}{RFmxWlanMXExceptionBuilder.GetResourceString("xErrorCode")}: {status}");
         }
 
         /// <summary>
