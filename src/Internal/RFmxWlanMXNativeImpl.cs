@@ -2608,8 +2608,8 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         }
 
         /// <summary>
-        /// The driver's start and step are frequencies here, though stored in variables named t0
-        /// and dt. They set the spectrum's start frequency and increment, not any time values.
+        /// The driver returns the start frequency first and the increment second; they are read
+        /// into __t0 and __dt, which hold frequencies here, not times.
         /// </summary>
         [SecurityCritical]
         public int OfdmModAccFetchPhaseNoisePsdMeanTrace(string selectorString, double timeout, ref Spectrum<float> phaseNoisePsdMean)
@@ -2621,7 +2621,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             int __dummyArraySize = 0;
             int __actualArraySize = 0;
 
-            __status = this.TestForError(RFmxWlanMXNativeMethods.OfdmModAccFetchPhaseNoisePsdMeanTrace(InstrHandle, selectorString, timeout, out __dt, out __t0, ref __dummyPhaseNoisePsdMean, __dummyArraySize, out __actualArraySize));
+            __status = this.TestForError(RFmxWlanMXNativeMethods.OfdmModAccFetchPhaseNoisePsdMeanTrace(InstrHandle, selectorString, timeout, out __t0, out __dt, ref __dummyPhaseNoisePsdMean, __dummyArraySize, out __actualArraySize));
             if (__status >= 0)
             {
                 phaseNoisePsdMean = phaseNoisePsdMean ?? new Spectrum<float>(__actualArraySize);
@@ -2629,7 +2629,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
                  __dataContainer.InvalidateData();  
                 __dummyPhaseNoisePsdMean = __dataContainer.RequestBuffer(__actualArraySize).Array;
 
-                __status = this.TestForError(RFmxWlanMXNativeMethods.OfdmModAccFetchPhaseNoisePsdMeanTrace(InstrHandle, selectorString, timeout, out __dt, out __t0, ref __dummyPhaseNoisePsdMean, __actualArraySize, out __dummyArraySize));
+                __status = this.TestForError(RFmxWlanMXNativeMethods.OfdmModAccFetchPhaseNoisePsdMeanTrace(InstrHandle, selectorString, timeout, out __t0, out __dt, ref __dummyPhaseNoisePsdMean, __actualArraySize, out __dummyArraySize));
 
                 // The start and increment are set without events, then one change event is raised
                 // for all fields.
@@ -2795,7 +2795,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             int __dummyTraceSize = 0;
             int __actualTraceSize = 0;
 
-            __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchSpectrum(InstrHandle, selectorString, timeout, out __df, out __f0, ref __dummySpectrum, ref __dummyCompositeMask, __dummyTraceSize, out __actualTraceSize));
+            __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchSpectrum(InstrHandle, selectorString, timeout, out __f0, out __df, ref __dummySpectrum, ref __dummyCompositeMask, __dummyTraceSize, out __actualTraceSize));
             if (__status >= 0)
             {
                 spectrum = spectrum ?? new Spectrum<float>(__actualTraceSize);
@@ -2807,7 +2807,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
                  __dataContainer1.InvalidateData();  
                 __dummyCompositeMask = __dataContainer1.RequestBuffer(__actualTraceSize).Array;
 
-                __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchSpectrum(InstrHandle, selectorString, timeout, out __df, out __f0, ref __dummySpectrum, ref __dummyCompositeMask, __actualTraceSize, out __dummyTraceSize));
+                __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchSpectrum(InstrHandle, selectorString, timeout, out __f0, out __df, ref __dummySpectrum, ref __dummyCompositeMask, __actualTraceSize, out __dummyTraceSize));
 
                 __dataContainer.SetStartFrequencyNoChangedEvent(__f0);                    __dataContainer.SetFrequencyIncrementNoChangedEvent(__df);                                    __dataContainer.OnChanged(0, spectrum.SampleCount, NationalInstruments.Restricted.SpectrumChangeType.AllFields);
                 __dataContainer1.SetStartFrequencyNoChangedEvent(__f0);                    __dataContainer1.SetFrequencyIncrementNoChangedEvent(__df);                                    __dataContainer1.OnChanged(0, compositeMask.SampleCount, NationalInstruments.Restricted.SpectrumChangeType.AllFields);

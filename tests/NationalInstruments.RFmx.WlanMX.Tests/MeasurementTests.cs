@@ -197,6 +197,24 @@ namespace NationalInstruments.RFmx.WlanMX.Tests
         }
 
         [Theory, MemberData(nameof(Transports))]
+        public void SemSpectrumHasTheRecordsFrequencyAxis(Transport transport)
+        {
+            using (RFmxInstrMX instr = Sessions.Open(transport))
+            {
+                RFmxWlanMX signal = instr.GetWlanSignalConfiguration();
+                signal.AnalyzeIQ1Waveform("", "", Records.Qpsk(1), true, 0);
+                Spectrum<float> spectrum = null, compositeMask = null;
+
+                signal.Sem.Results.FetchSpectrum("", 1, ref spectrum, ref compositeMask);
+
+                double sampleRate = 1 / Records.SampleInterval;
+                Assert.Equal(1024, spectrum.SampleCount);
+                Assert.Equal((-sampleRate / 2, sampleRate / 1024), (spectrum.StartFrequency, spectrum.FrequencyIncrement));
+                Assert.Equal((-sampleRate / 2, sampleRate / 1024), (compositeMask.StartFrequency, compositeMask.FrequencyIncrement));
+            }
+        }
+
+        [Theory, MemberData(nameof(Transports))]
         public void OfdmModAccConfigurationReachesTheDriver(Transport transport)
         {
             using (RFmxInstrMX instr = Sessions.Open(transport))
