@@ -1586,7 +1586,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
 
         internal static int ResetAttribute(RFmxInstrMXGrpcSessionInfo grpcSessionInfo, string selectorString, int attributeIdentifier)
         {
-            var response = RestrictedClient(grpcSessionInfo).ResetAttribute(new NationalInstruments.Grpc.NiRFmxWLANRestricted.ResetAttributeRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, AttributeIdentifier = attributeIdentifier });
+            var response = RestrictedClient(grpcSessionInfo).ResetAttribute(new ResetAttributeRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, AttributeIdentifier = attributeIdentifier });
             return response.Status;
         }
 
@@ -1600,31 +1600,31 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
 
         internal static int AutoLevel(RFmxInstrMXGrpcSessionInfo grpcSessionInfo, string selectorString, double measurementInterval)
         {
-            var response = RestrictedClient(grpcSessionInfo).AutoLevel(new NationalInstruments.Grpc.NiRFmxWLANRestricted.AutoLevelRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, MeasurementInterval = measurementInterval });
+            var response = RestrictedClient(grpcSessionInfo).AutoLevel(new AutoLevelRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, MeasurementInterval = measurementInterval });
             return response.Status;
         }
 
         internal static int OfdmModAccClearNoiseCalibrationDatabase(RFmxInstrMXGrpcSessionInfo grpcSessionInfo)
         {
-            var response = RestrictedClient(grpcSessionInfo).OfdmModAccClearNoiseCalibrationDatabase(new NationalInstruments.Grpc.NiRFmxWLANRestricted.OfdmModAccClearNoiseCalibrationDatabaseRequest { Instrument = grpcSessionInfo.SessionName });
+            var response = RestrictedClient(grpcSessionInfo).OfdmModAccClearNoiseCalibrationDatabase(new OfdmModAccClearNoiseCalibrationDatabaseRequest { Instrument = grpcSessionInfo.SessionName });
             return response.Status;
         }
 
         internal static int AnalyzeNWaveformsIQ(RFmxInstrMXGrpcSessionInfo grpcSessionInfo, string selectorString, string resultName, double[] t0, double[] dt, ComplexSingle[] rawData, int[] numberOfSamples, int waveformCount, int reset)
         {
-            var response = RestrictedClient(grpcSessionInfo).AnalyzeNWaveformsIQ(new NationalInstruments.Grpc.NiRFmxWLANRestricted.AnalyzeNWaveformsIQRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, ResultName = resultName ?? string.Empty, T0 = { t0 ?? new double[0] }, Dt = { dt ?? new double[0] }, RawData = { ToMessages(rawData) }, NumberOfSamples = { numberOfSamples ?? new int[0] }, WaveformCount = waveformCount, Reset = reset });
+            var response = RestrictedClient(grpcSessionInfo).AnalyzeNWaveformsIQ(new AnalyzeNWaveformsIQRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, ResultName = resultName ?? string.Empty, T0 = { t0 ?? new double[0] }, Dt = { dt ?? new double[0] }, RawData = { ToMessages(rawData) }, NumberOfSamples = { numberOfSamples ?? new int[0] }, WaveformCount = waveformCount, Reset = reset });
             return response.Status;
         }
 
         internal static int AnalyzeNWaveformsSpectrum(RFmxInstrMXGrpcSessionInfo grpcSessionInfo, string selectorString, string resultName, double[] startFrequency, double[] frequencyIncrement, float[] rawData, int[] numberOfSamples, int spectrumCount, int reset)
         {
-            var response = RestrictedClient(grpcSessionInfo).AnalyzeNWaveformsSpectrum(new NationalInstruments.Grpc.NiRFmxWLANRestricted.AnalyzeNWaveformsSpectrumRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, ResultName = resultName ?? string.Empty, StartFrequency = { startFrequency ?? new double[0] }, FrequencyIncrement = { frequencyIncrement ?? new double[0] }, RawData = { rawData ?? new float[0] }, NumberOfSamples = { numberOfSamples ?? new int[0] }, SpectrumCount = spectrumCount, Reset = reset });
+            var response = RestrictedClient(grpcSessionInfo).AnalyzeNWaveformsSpectrum(new AnalyzeNWaveformsSpectrumRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, ResultName = resultName ?? string.Empty, StartFrequency = { startFrequency ?? new double[0] }, FrequencyIncrement = { frequencyIncrement ?? new double[0] }, RawData = { rawData ?? new float[0] }, NumberOfSamples = { numberOfSamples ?? new int[0] }, SpectrumCount = spectrumCount, Reset = reset });
             return response.Status;
         }
 
         internal static int GetChannelList(RFmxInstrMXGrpcSessionInfo grpcSessionInfo, string selectorString, int wlanBand, ref double[] centerFrequencies, ref double[] channelBandwidths, out int actualArraySize)
         {
-            var response = RestrictedClient(grpcSessionInfo).GetChannelList(new NationalInstruments.Grpc.NiRFmxWLANRestricted.GetChannelListRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, WlanBand = wlanBand });
+            var response = RestrictedClient(grpcSessionInfo).GetChannelList(new GetChannelListRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, WlanBand = wlanBand });
             centerFrequencies = response.CenterFrequencies.ToArray();
             channelBandwidths = response.ChannelBandwidths.ToArray();
             actualArraySize = response.ActualArraySize;
@@ -1633,27 +1633,27 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
 
         internal static int OfdmModAccValidateCalibrationData(RFmxInstrMXGrpcSessionInfo grpcSessionInfo, string selectorString, out int calibrationDataValid)
         {
-            var response = RestrictedClient(grpcSessionInfo).OfdmModAccValidateCalibrationData(new NationalInstruments.Grpc.NiRFmxWLANRestricted.OfdmModAccValidateCalibrationDataRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty });
+            var response = RestrictedClient(grpcSessionInfo).OfdmModAccValidateCalibrationData(new OfdmModAccValidateCalibrationDataRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty });
             calibrationDataValid = response.CalibrationDataValid;
             return response.Status;
         }
 
         internal static int ConfigureSelectedPortsMultiple(RFmxInstrMXGrpcSessionInfo grpcSessionInfo, string selectorString, string selectedPorts)
         {
-            var response = RestrictedClient(grpcSessionInfo).ConfigureSelectedPortsMultiple(new NationalInstruments.Grpc.NiRFmxWLANRestricted.ConfigureSelectedPortsMultipleRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, SelectedPorts = selectedPorts ?? string.Empty });
+            var response = RestrictedClient(grpcSessionInfo).ConfigureSelectedPortsMultiple(new ConfigureSelectedPortsMultipleRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, SelectedPorts = selectedPorts ?? string.Empty });
             return response.Status;
         }
 
         internal static int OfdmModAccFetchHELtfSize(RFmxInstrMXGrpcSessionInfo grpcSessionInfo, string selectorString, double timeout, out int heLtfSize)
         {
-            var response = RestrictedClient(grpcSessionInfo).OfdmModAccFetchHELtfSize(new NationalInstruments.Grpc.NiRFmxWLANRestricted.OfdmModAccFetchHELtfSizeRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, Timeout = timeout });
+            var response = RestrictedClient(grpcSessionInfo).OfdmModAccFetchHELtfSize(new OfdmModAccFetchHELtfSizeRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, Timeout = timeout });
             heLtfSize = response.HeLtfSize;
             return response.Status;
         }
 
         internal static int OfdmModAccConfigureNReferenceWaveforms(RFmxInstrMXGrpcSessionInfo grpcSessionInfo, string selectorString, double[] startTime, double[] deltaTime, ComplexSingle[] data, int[] numberOfSample, int waveformCount)
         {
-            var response = RestrictedClient(grpcSessionInfo).OfdmModAccConfigureNReferenceWaveforms(new NationalInstruments.Grpc.NiRFmxWLANRestricted.OfdmModAccConfigureNReferenceWaveformsRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, StartTime = { startTime ?? new double[0] }, DeltaTime = { deltaTime ?? new double[0] }, Data = { ToMessages(data) }, NumberOfSample = { numberOfSample ?? new int[0] }, WaveformCount = waveformCount });
+            var response = RestrictedClient(grpcSessionInfo).OfdmModAccConfigureNReferenceWaveforms(new OfdmModAccConfigureNReferenceWaveformsRequest { Instrument = grpcSessionInfo.SessionName, SelectorString = selectorString ?? string.Empty, StartTime = { startTime ?? new double[0] }, DeltaTime = { deltaTime ?? new double[0] }, Data = { ToMessages(data) }, NumberOfSample = { numberOfSample ?? new int[0] }, WaveformCount = waveformCount });
             return response.Status;
         }
     }

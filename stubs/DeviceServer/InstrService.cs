@@ -13,6 +13,7 @@ namespace DeviceServer
     internal static class DeviceSessions
     {
         private static readonly ConcurrentDictionary<string, RFmxInstrMX> Sessions = new ConcurrentDictionary<string, RFmxInstrMX>();
+        private static readonly RFmxInstrMXImpl NotOpen = new RFmxInstrMXNativeImpl(RFmxInstrMXNativeImpl.NullInstrumentHandle);
 
         internal static void Open(string resourceName, string optionString)
         {
@@ -22,7 +23,10 @@ namespace DeviceServer
             }
             catch (RFmxException)
             {
-                Check(RFmxInstrMXNativeImpl.NullInstrumentHandle, -1);
+                int code;
+                string description;
+                RFmxWlanMXNativeMethods.GetError(RFmxInstrMXNativeImpl.NullInstrumentHandle, out code, out description);
+                throw Error(code, description);
             }
         }
 
@@ -35,22 +39,21 @@ namespace DeviceServer
             }
         }
 
-        /// <summary>The session's driver handle; a name that is not open gets the null handle, which the driver refuses.</summary>
-        internal static RFmxInstrMXHandle Handle(string instrument)
-        {
-            RFmxInstrMX session;
-            return Sessions.TryGetValue(instrument, out session) ? session.DangerousGetSafeHandle() : RFmxInstrMXNativeImpl.NullInstrumentHandle;
-        }
-
+        /// <summary>The session of a name; a name that is not open gets the null handle, which the driver refuses.</summary>
         internal static RFmxInstrMXImpl Session(string instrument)
         {
             RFmxInstrMX session;
-            return Sessions.TryGetValue(instrument, out session) ? session.Impl : null;
+            return Sessions.TryGetValue(instrument, out session) ? session.Impl : NotOpen;
+        }
+
+        internal static RFmxInstrMXHandle Handle(string instrument)
+        {
+            return ((RFmxInstrMXNativeImpl)Session(instrument)).Handle;
         }
 
         /// <summary>
-        /// Passes a status on; a negative one becomes StatusCode.Unknown with the driver's last error
-        /// (code in the "ni-error" trailer, description as detail).
+        /// Passes a status on; a negative one becomes StatusCode.Unknown with the driver's
+        /// description of it as detail and the code in the "ni-error" trailer.
         /// </summary>
         internal static int Check(RFmxInstrMXHandle handle, int status)
         {
@@ -59,14 +62,18 @@ namespace DeviceServer
                 int code;
                 string description;
                 RFmxWlanMXNativeMethods.GetError(handle, out code, out description);
-                if (code == 0 || (status != -1 && code != status))
+                if (code != status)
                 {
-                    code = status;
                     RFmxWlanMXNativeMethods.GetErrorString(RFmxInstrMXNativeImpl.NullInstrumentHandle, status, out description);
                 }
-                throw new RpcException(new Status(StatusCode.Unknown, description), new Metadata { { "ni-error", code.ToString() } });
+                throw Error(status, description);
             }
             return status;
+        }
+
+        private static RpcException Error(int code, string description)
+        {
+            return new RpcException(new Status(StatusCode.Unknown, description), new Metadata { { "ni-error", code.ToString() } });
         }
     }
 
@@ -86,19 +93,15 @@ namespace DeviceServer
 
         public override Task<CheckIfSignalConfigurationExistsResponse> CheckIfSignalConfigurationExists(CheckIfSignalConfigurationExistsRequest request, ServerCallContext context)
         {
-            bool exists = false;
-            int personality = 0;
-            RFmxInstrMXImpl session = DeviceSessions.Session(request.Instrument);
-            int status = session == null ? 0 : session.CheckIfSignalExists(request.SignalName, out exists, out personality);
-            DeviceSessions.Check(DeviceSessions.Handle(request.Instrument), status);
+            bool exists;
+            int personality;
+            int status = DeviceSessions.Check(DeviceSessions.Handle(request.Instrument), DeviceSessions.Session(request.Instrument).CheckIfSignalExists(request.SignalName, out exists, out personality));
             return Task.FromResult(new CheckIfSignalConfigurationExistsResponse { Status = status, SignalConfigurationExists = exists, Personality = personality });
         }
 
         public override Task<CreateDefaultSignalConfigurationResponse> CreateDefaultSignalConfiguration(CreateDefaultSignalConfigurationRequest request, ServerCallContext context)
         {
-            RFmxInstrMXImpl session = DeviceSessions.Session(request.Instrument);
-            int status = session == null ? -1 : session.CreateDefaultSignalConfiguration(request.SignalName, request.PersonalityId);
-            DeviceSessions.Check(DeviceSessions.Handle(request.Instrument), status);
+            int status = DeviceSessions.Check(DeviceSessions.Handle(request.Instrument), DeviceSessions.Session(request.Instrument).CreateDefaultSignalConfiguration(request.SignalName, request.PersonalityId));
             return Task.FromResult(new CreateDefaultSignalConfigurationResponse { Status = status });
         }
     }

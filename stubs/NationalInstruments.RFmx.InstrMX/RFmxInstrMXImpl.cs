@@ -61,6 +61,12 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
             Handle = new RFmxInstrMXHandle(handle);
         }
 
+        /// <summary>A session on a handle the driver already gave out (or the null handle, which it refuses).</summary>
+        internal RFmxInstrMXNativeImpl(RFmxInstrMXHandle handle)
+        {
+            Handle = handle;
+        }
+
         internal RFmxInstrMXHandle Handle { get; }
 
         internal override int CheckIfSignalExists(string signalName, out bool exists, out int personality)

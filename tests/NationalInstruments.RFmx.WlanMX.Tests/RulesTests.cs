@@ -88,6 +88,7 @@ namespace NationalInstruments.RFmx.WlanMX.Tests
             }
         }
 
+#pragma warning disable CS0618 // the obsolete members are the ones whose enums must agree
         [Theory, MemberData(nameof(Transports))]
         public void EnumsThatShareAPropertyAgree(Transport transport)
         {
@@ -107,6 +108,8 @@ namespace NationalInstruments.RFmx.WlanMX.Tests
                 Assert.Equal((RFmxWlanMXOfdmModAccChannelEstimationInterpolationType.Linear, RFmxWlanMXOfdmHELtfSize.Ltf4x, RFmxWlanMXSemOffsetSideband.Both), (interpolation, heLtfSize, sideband));
             }
         }
+
+#pragma warning restore CS0618
 
         [DllImport("niRFmxInstr")]
         private static extern int RFmxInstr_Close(IntPtr instrumentHandle, int forceDestroy);
