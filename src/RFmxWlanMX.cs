@@ -59,31 +59,46 @@ namespace NationalInstruments.RFmx.WlanMX
         /// <summary>Gets the object that configures and fetches the OFDM modulation accuracy measurement.</summary>
         public RFmxWlanMXOfdmModAcc OfdmModAcc
         {
-            get { return _ofdmModAcc; }
+            get
+            {
+                return _ofdmModAcc;
+            }
         }
 
         /// <summary>Gets the object that configures and fetches the spectral emission mask measurement.</summary>
         public RFmxWlanMXSem Sem
         {
-            get { return _sem; }
+            get
+            {
+                return _sem;
+            }
         }
 
         /// <summary>Gets the object that configures and fetches the transmit power measurement.</summary>
         public RFmxWlanMXTxp Txp
         {
-            get { return _txp; }
+            get
+            {
+                return _txp;
+            }
         }
 
         /// <summary>Gets the object that configures and fetches the DSSS modulation accuracy measurement.</summary>
         public RFmxWlanMXDsssModAcc DsssModAcc
         {
-            get { return _dsssModAcc; }
+            get
+            {
+                return _dsssModAcc;
+            }
         }
 
         /// <summary>Gets the object that configures and fetches the power ramp measurement.</summary>
         public RFmxWlanMXPowerRamp PowerRamp
         {
-            get { return _powerRamp; }
+            get
+            {
+                return _powerRamp;
+            }
         }
 
         /// <summary>

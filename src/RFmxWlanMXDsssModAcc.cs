@@ -6,6 +6,7 @@ namespace NationalInstruments.RFmx.WlanMX
         private RFmxWlanMXDsssModAccConfiguration _dsssModAccConfiguration;
         private RFmxWlanMXDsssModAccResults _dsssModAccResults;
 
+        /// <summary>Builds the configuration and results objects once; both share this session.</summary>
         internal RFmxWlanMXDsssModAcc(RFmxWlanMX session) : base(session)
         {
             _dsssModAccConfiguration = new RFmxWlanMXDsssModAccConfiguration(session);

@@ -3,7 +3,7 @@ using NationalInstruments.RFmx.WlanMX.Internal;
 
 namespace NationalInstruments.RFmx.WlanMX
 {
-    /// <summary>Provides methods that configures the DSSS modulation accuracy measurement.</summary>
+    /// <summary>Provides methods to configure the DSSS modulation accuracy measurement.</summary>
     public sealed class RFmxWlanMXDsssModAccConfiguration : RFmxWlanMXSubObject
     {
         internal RFmxWlanMXDsssModAccConfiguration(RFmxWlanMX session) : base(session)

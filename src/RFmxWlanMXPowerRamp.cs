@@ -6,6 +6,7 @@ namespace NationalInstruments.RFmx.WlanMX
         private RFmxWlanMXPowerRampConfiguration _powerRampConfiguration;
         private RFmxWlanMXPowerRampResults _powerRampResults;
 
+        /// <summary>Builds the configuration and results objects once; both share this session.</summary>
         internal RFmxWlanMXPowerRamp(RFmxWlanMX session) : base(session)
         {
             _powerRampConfiguration = new RFmxWlanMXPowerRampConfiguration(session);

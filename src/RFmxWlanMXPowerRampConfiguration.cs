@@ -2,7 +2,7 @@ using NationalInstruments.RFmx.WlanMX.Internal;
 
 namespace NationalInstruments.RFmx.WlanMX
 {
-    /// <summary>Provides methods that configures the power ramp measurement.</summary>
+    /// <summary>Provides methods to configure the power ramp measurement.</summary>
     public sealed class RFmxWlanMXPowerRampConfiguration : RFmxWlanMXSubObject
     {
         internal RFmxWlanMXPowerRampConfiguration(RFmxWlanMX session) : base(session)

@@ -2,7 +2,7 @@ using NationalInstruments.RFmx.WlanMX.Internal;
 
 namespace NationalInstruments.RFmx.WlanMX
 {
-    /// <summary>Provides methods that fetches the results of the power ramp measurement.</summary>
+    /// <summary>Provides methods to fetch the results of the power ramp measurement.</summary>
     public sealed class RFmxWlanMXPowerRampResults : RFmxWlanMXSubObject
     {
         internal RFmxWlanMXPowerRampResults(RFmxWlanMX session) : base(session)

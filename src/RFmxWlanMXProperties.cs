@@ -22,16 +22,6 @@ namespace NationalInstruments.RFmx.WlanMX
             return Session.Impl.SetAttributeI32(selectorString, (int)id, value);
         }
 
-        internal int GetLong(RFmxWlanMXPropertyId id, string selectorString, out long value)
-        {
-            return Session.Impl.GetAttributeI64(selectorString, (int)id, out value);
-        }
-
-        internal int SetLong(RFmxWlanMXPropertyId id, string selectorString, long value)
-        {
-            return Session.Impl.SetAttributeI64(selectorString, (int)id, value);
-        }
-
         internal int GetDouble(RFmxWlanMXPropertyId id, string selectorString, out double value)
         {
             return Session.Impl.GetAttributeF64(selectorString, (int)id, out value);

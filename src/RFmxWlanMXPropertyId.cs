@@ -2,8 +2,7 @@ namespace NationalInstruments.RFmx.WlanMX
 {
     /// <summary>
     /// Identifies the WLAN properties that the configuration and results classes read and write.
-    /// The numbers are this project's own; the device stand-in mirrors them in
-    /// stubs/device/rfmxwlan_attributes.h.
+    /// The numbers are this project's own.
     /// </summary>
     public enum RFmxWlanMXPropertyId
     {

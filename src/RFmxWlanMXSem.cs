@@ -6,6 +6,7 @@ namespace NationalInstruments.RFmx.WlanMX
         private RFmxWlanMXSemConfiguration _semConfiguration;
         private RFmxWlanMXSemResults _semResults;
 
+        /// <summary>Builds the configuration and results objects once; both share this session.</summary>
         internal RFmxWlanMXSem(RFmxWlanMX session) : base(session)
         {
             _semConfiguration = new RFmxWlanMXSemConfiguration(session);

@@ -2,7 +2,7 @@ using NationalInstruments.RFmx.WlanMX.Internal;
 
 namespace NationalInstruments.RFmx.WlanMX
 {
-    /// <summary>Provides methods that configures the transmit power measurement.</summary>
+    /// <summary>Provides methods to configure the transmit power measurement.</summary>
     public sealed class RFmxWlanMXTxpConfiguration : RFmxWlanMXSubObject
     {
         internal RFmxWlanMXTxpConfiguration(RFmxWlanMX session) : base(session)

@@ -2,7 +2,7 @@ using NationalInstruments.RFmx.WlanMX.Internal;
 
 namespace NationalInstruments.RFmx.WlanMX
 {
-    /// <summary>Provides methods that fetches the results of the transmit power measurement.</summary>
+    /// <summary>Provides methods to fetch the results of the transmit power measurement.</summary>
     public sealed class RFmxWlanMXTxpResults : RFmxWlanMXSubObject
     {
         internal RFmxWlanMXTxpResults(RFmxWlanMX session) : base(session)

@@ -60,8 +60,6 @@ typedef struct
     Attr* attrs;
     Result** res;
     Wave last; /* the last IQ record measured on the signal */
-    Wave ref;  /* OFDM ModAcc reference waveforms */
-    char* refpath;
 } Signal;
 
 typedef struct

@@ -158,8 +158,6 @@ void device_free_signal(Signal* g)
     free(g->attrs);
     free(g->res);
     device_wave_free(&g->last);
-    device_wave_free(&g->ref);
-    free(g->refpath);
     free(g->name);
     free(g);
 }
@@ -183,9 +181,6 @@ void device_clear_settings(Signal* g)
             free_attr(&g->attrs[i]);
             remove_at(g->attrs, &g->nattr, i, sizeof *g->attrs);
         }
-    device_wave_free(&g->ref);
-    free(g->refpath);
-    g->refpath = NULL;
 }
 
 void device_copy_settings(Signal* to, const Signal* from)
@@ -197,8 +192,6 @@ void device_copy_settings(Signal* to, const Signal* from)
         if (!a->result)
             device_set(to, a->key, a->id, a->type, a->i, a->f, a->s, 0);
     }
-    device_wave_set(&to->ref, from->ref.count, from->ref.t0, from->ref.dt, from->ref.n, from->ref.x);
-    to->refpath = from->refpath ? device_strdup(from->refpath) : NULL;
 }
 
 Attr* device_attr(Signal* g, const char* key, int32_t id)

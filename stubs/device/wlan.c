@@ -1,5 +1,10 @@
-/* Stand-in for the instrument driver: the RFmxWLAN_* entry points that configure, measure and manage results. */
-#include "rfmxwlan.h"
+/* Stand-in for the instrument driver: the RFmxWLAN_* entry points that configure, measure and manage results.
+ * The entry points here and in wlan_fetch.c are those that the library declares in
+ * src/Internal/RFmxWlanMXNativeMethods.cs, one per call shape, named RFmxWLAN_ plus the gRPC method
+ * of the same call. All return the driver status (0 success, negative error). Arrays that a call
+ * fills take (arraySize, actualArraySize): with a NULL array or size 0 only the size is reported.
+ * Trace timing is (x0, dx): origin first, increment second. Strings returned through char** are
+ * malloc'd and freed by the caller. */
 #include "wlan_measure.h"
 
 #include <math.h>
@@ -349,11 +354,6 @@ int32_t RFmxWLAN_GetErrorString(RFmxHandle h, int32_t errorCode, char** errorDes
     return RFmxInstr_GetErrorString(h, errorCode, errorDescription);
 }
 
-int32_t RFmxWLAN_OFDMModAccCfg1ReferenceWaveform(RFmxHandle h, const char* sel, double startTime, double deltaTime, const ComplexSingle* data, int32_t numberOfSample)
-{
-    return RFmxWLAN_OfdmModAccConfigureNReferenceWaveforms(h, sel, &startTime, &deltaTime, data, &numberOfSample, 1);
-}
-
 int32_t RFmxWLAN_OfdmModAccConfigureNReferenceWaveforms(RFmxHandle h, const char* sel, const double* startTime, const double* deltaTime, const ComplexSingle* data, const int32_t* numberOfSample, int32_t waveformCount)
 {
     Ctx c;
@@ -366,9 +366,12 @@ int32_t RFmxWLAN_OfdmModAccConfigureNReferenceWaveforms(RFmxHandle h, const char
         device_fail(&c, DEVICE_ERROR_INVALID_ARGUMENT, "Invalid reference waveforms (%d)", waveformCount);
     else if (waveformCount > 0 && (!startTime || !deltaTime || !numberOfSample || (total && !data)))
         device_fail(&c, DEVICE_ERROR_ARRAY_SIZE_MISMATCH, "%d reference waveforms but missing arrays", waveformCount);
-    else
-        device_wave_set(&c.sig->ref, waveformCount, startTime, deltaTime, numberOfSample, data);
     return device_end(&c);
+}
+
+int32_t RFmxWLAN_OFDMModAccCfg1ReferenceWaveform(RFmxHandle h, const char* sel, double startTime, double deltaTime, const ComplexSingle* data, int32_t numberOfSample)
+{
+    return RFmxWLAN_OfdmModAccConfigureNReferenceWaveforms(h, sel, &startTime, &deltaTime, data, &numberOfSample, 1);
 }
 
 int32_t RFmxWLAN_OFDMModAccAutoLevel(RFmxHandle h, const char* sel, double timeout)
@@ -379,16 +382,8 @@ int32_t RFmxWLAN_OFDMModAccAutoLevel(RFmxHandle h, const char* sel, double timeo
 int32_t RFmxWLAN_OFDMModAccLoad1ReferenceWaveformFromTDMSFile(RFmxHandle h, const char* sel, const char* waveformFilePath, int32_t waveformIndex)
 {
     Ctx c;
-    if (!device_begin(&c, h, sel))
-    {
-        if (!waveformFilePath || access(waveformFilePath, F_OK))
-            device_fail(&c, DEVICE_ERROR_FILE_NOT_FOUND, "File not found: %s", waveformFilePath ? waveformFilePath : "");
-        else
-        {
-            free(c.sig->refpath);
-            c.sig->refpath = device_strdup(waveformFilePath);
-        }
-    }
+    if (!device_begin(&c, h, sel) && (!waveformFilePath || access(waveformFilePath, F_OK)))
+        device_fail(&c, DEVICE_ERROR_FILE_NOT_FOUND, "File not found: %s", waveformFilePath ? waveformFilePath : "");
     return device_end(&c);
 }
 
@@ -449,12 +444,12 @@ int32_t RFmxWLAN_CheckMeasurementStatus(RFmxHandle h, const char* sel, int32_t* 
 
 int32_t RFmxWLAN_AnalyzeIQ1Waveform(RFmxHandle h, const char* sel, const char* resultName, double t0, double dt, const ComplexSingle* rawData, int32_t numberOfSamples, int32_t reset, int64_t reserved)
 {
-    return analyze(h, sel, resultName, 0, 1, &t0, &dt, &numberOfSamples, rawData, 1, NULL);
+    return analyze(h, sel, resultName, 0, 1, &t0, &dt, &numberOfSamples, rawData, reset, NULL);
 }
 
 int32_t RFmxWLAN_AnalyzeSpectrum1Waveform(RFmxHandle h, const char* sel, const char* resultName, double startFrequency, double frequencyIncrement, const float* rawData, int32_t numberOfSamples, int32_t reset, int64_t reserved)
 {
-    return analyze(h, sel, resultName, 1, 1, &startFrequency, &frequencyIncrement, &numberOfSamples, rawData, 1, NULL);
+    return analyze(h, sel, resultName, 1, 1, &startFrequency, &frequencyIncrement, &numberOfSamples, rawData, reset, NULL);
 }
 
 int32_t RFmxWLAN_AnalyzeIQ(RFmxHandle h, const char* sel, const char* resultName, double t0, double dt, const ComplexSingle* rawData, int32_t numberOfSamples, int32_t reset, int32_t* averagingDone)
@@ -469,12 +464,12 @@ int32_t RFmxWLAN_AnalyzeSpectrum(RFmxHandle h, const char* sel, const char* resu
 
 int32_t RFmxWLAN_AnalyzeNWaveformsIQ(RFmxHandle h, const char* sel, const char* resultName, const double* t0, const double* dt, const ComplexSingle* rawData, const int32_t* numberOfSamples, int32_t waveformCount, int32_t reset)
 {
-    return analyze(h, sel, resultName, 0, waveformCount, t0, dt, numberOfSamples, rawData, 1, NULL);
+    return analyze(h, sel, resultName, 0, waveformCount, t0, dt, numberOfSamples, rawData, reset, NULL);
 }
 
 int32_t RFmxWLAN_AnalyzeNWaveformsSpectrum(RFmxHandle h, const char* sel, const char* resultName, const double* startFrequency, const double* frequencyIncrement, const float* rawData, const int32_t* numberOfSamples, int32_t spectrumCount, int32_t reset)
 {
-    return analyze(h, sel, resultName, 1, spectrumCount, startFrequency, frequencyIncrement, numberOfSamples, rawData, 1, NULL);
+    return analyze(h, sel, resultName, 1, spectrumCount, startFrequency, frequencyIncrement, numberOfSamples, rawData, reset, NULL);
 }
 
 int32_t RFmxWLAN_Initiate(RFmxHandle h, const char* sel, const char* resultName)

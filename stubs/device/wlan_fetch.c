@@ -1,8 +1,7 @@
 /* Stand-in for the instrument driver: the RFmxWLAN_* Fetch entry points, one a line. */
-/* Each line gives the outputs after timeout, in the order of rfmxwlan.h and named a, b, c, ...,
- * with their scalar codes, or the trace kind of the arrays. Outputs with no plain formula are
- * C_ZERO or T_EMPTY. */
-#include "rfmxwlan.h"
+/* Each line gives the outputs after timeout, in the order of src/Internal/RFmxWlanMXNativeMethods.cs
+ * and named a, b, c, ..., with their scalar codes, or the trace kind of the arrays. Outputs with no
+ * plain formula are C_ZERO or T_EMPTY. */
 #include "wlan_measure.h"
 
 #include <stddef.h>

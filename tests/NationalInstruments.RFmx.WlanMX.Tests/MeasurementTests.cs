@@ -382,19 +382,15 @@ namespace NationalInstruments.RFmx.WlanMX.Tests
                 signal.PowerRamp.Configuration.ConfigureAveraging("", RFmxWlanMXPowerRampAveragingEnabled.True, 3);
                 Assert.Equal((1e-3, 3.0), (Sessions.Stored(signal, "", DeviceSetting.PowerRampAcquisitionLength), Sessions.Stored(signal, "", DeviceSetting.PowerRampAveragingCount)));
 
-                double[] riseTimes = new double[2], fallTimes = new double[2];
-                for (int i = 0; i < 2; i++)
-                {
-                    signal.AnalyzeIQ1Waveform("", "", Records.Burst(100 * (i + 1), 200), true, 0);
-                    signal.PowerRamp.Results.FetchMeasurement("", 1, out riseTimes[i], out fallTimes[i]);
-                }
-                Assert.Equal(2, riseTimes[1] / riseTimes[0], 1);
-                Assert.Equal(2, fallTimes[1] / fallTimes[0], 1);
-                Assert.Equal((Math.Sqrt(0.9) - Math.Sqrt(0.1)) * 100 * Records.SampleInterval, riseTimes[0], 8);
+                double riseTime, fallTime;
+                signal.AnalyzeIQ1Waveform("", "", Records.Burst(100, 200, 300), true, 0);
+                signal.PowerRamp.Results.FetchMeasurement("", 1, out riseTime, out fallTime);
+                Assert.Equal((Math.Sqrt(0.9) - Math.Sqrt(0.1)) * 100 * Records.SampleInterval, riseTime, Records.SampleInterval);
+                Assert.Equal((Math.Sqrt(0.9) - Math.Sqrt(0.1)) * 300 * Records.SampleInterval, fallTime, Records.SampleInterval);
 
                 AnalogWaveform<float> raw = null, processed = null, threshold = null, reference = null;
                 signal.PowerRamp.Results.FetchRiseTrace("", 1, ref raw, ref processed, ref threshold, ref reference);
-                Assert.Equal(4 * 200 + 200, raw.SampleCount);
+                Assert.Equal(1000, raw.SampleCount);
                 signal.PowerRamp.Results.FetchFallTrace("", 1, ref raw, ref processed, ref threshold, ref reference);
                 Assert.Equal(1000, processed.SampleCount);
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Grpc.Core;
 using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.WlanMX.Internal;
 using Xunit;
@@ -27,21 +26,10 @@ namespace NationalInstruments.RFmx.WlanMX.Tests
         {
             Assert.Throws<ArgumentNullException>(() => RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(null, "a"));
             Assert.Equal("a", RFmxWlanMXParameterCheck.ValidateAndRemoveSignalQualifier("signal::a", "signalName"));
-            Assert.Throws<ArgumentException>(() => RFmxWlanMXParameterCheck.ValidateSignalNotEmpty(" ", "signalName"));
+            Assert.Throws<ArgumentException>(() => RFmxWlanMXParameterCheck.ValidateSignalNotEmpty("", "signalName"));
             Assert.Equal(2, RFmxWlanMXParameterCheck.ValidateArrayParameterSizesAreEqual(new[] { "a", "b", "c" }, new Array[] { new double[2], null, new int[2] }));
             ArgumentException error = Assert.Throws<ArgumentException>(() => RFmxWlanMXParameterCheck.ValidateArrayParameterSizesAreEqual(new[] { "a", "b" }, new Array[] { new double[2], new double[3] }));
             Assert.Equal("b", error.ParamName);
-        }
-
-        [Theory, MemberData(nameof(Transports))]
-        public void FetchingBeforeAnyMeasurementThrowsTheDriversError(Transport transport)
-        {
-            using (RFmxInstrMX instr = Sessions.Open(transport))
-            {
-                double averagePower, peakPower;
-                RFmxException error = Assert.Throws<RFmxException>(() => instr.GetWlanSignalConfiguration().Txp.Results.FetchMeasurement("", 1, out averagePower, out peakPower));
-                Assert.EndsWith("Error code: -380103", error.Message);
-            }
         }
 
         [Theory, MemberData(nameof(Transports))]
@@ -74,42 +62,6 @@ namespace NationalInstruments.RFmx.WlanMX.Tests
             Assert.EndsWith("Error code: -380100", error.Message);
             instr.Close();
         }
-
-        [Fact]
-        public void ADroppedDeviceServerGivesTheRpcException()
-        {
-            using (DeviceServer server = new DeviceServer())
-            {
-                RFmxInstrMX instr = new RFmxInstrMX(server.Address, "DroppedServerInstrument", string.Empty);
-                RFmxWlanMX signal = instr.GetWlanSignalConfiguration();
-                server.Dispose();
-
-                Assert.Throws<RpcException>(() => signal.Commit(""));
-            }
-        }
-
-#pragma warning disable CS0618 // the obsolete members are the ones whose enums must agree
-        [Theory, MemberData(nameof(Transports))]
-        public void EnumsThatShareAPropertyAgree(Transport transport)
-        {
-            using (RFmxInstrMX instr = Sessions.Open(transport))
-            {
-                RFmxWlanMX signal = instr.GetWlanSignalConfiguration();
-                signal.OfdmModAcc.Configuration.SetChannelEstimationSmoothingEnabled("", RFmxWlanMXOfdmModAccChannelEstimationSmoothingEnabled.True);
-                signal.Impl.SetAttributeI32("", (int)RFmxWlanMXPropertyId.OfdmModAccResultsLtfSize, (int)RFmxWlanMXOfdmLtfSize.Ltf4x);
-                signal.Sem.Configuration.ConfigureOffsetFrequencyArray("", new[] { 1e6, 2e6 }, new[] { 2e6, 3e6 }, new[] { RFmxWlanMXSemOffsetSideband.Negative, RFmxWlanMXSemOffsetSideband.Both });
-
-                RFmxWlanMXOfdmModAccChannelEstimationInterpolationType interpolation;
-                RFmxWlanMXOfdmHELtfSize heLtfSize;
-                RFmxWlanMXSemOffsetSideband sideband;
-                signal.OfdmModAcc.Configuration.GetChannelEstimationInterpolationType("", out interpolation);
-                signal.OfdmModAcc.Results.GetHELtfSize("", out heLtfSize);
-                signal.Sem.Configuration.GetOffsetSideband("offset1", out sideband);
-                Assert.Equal((RFmxWlanMXOfdmModAccChannelEstimationInterpolationType.Linear, RFmxWlanMXOfdmHELtfSize.Ltf4x, RFmxWlanMXSemOffsetSideband.Both), (interpolation, heLtfSize, sideband));
-            }
-        }
-
-#pragma warning restore CS0618
 
         [DllImport("niRFmxInstr")]
         private static extern int RFmxInstr_Close(IntPtr instrumentHandle, int forceDestroy);

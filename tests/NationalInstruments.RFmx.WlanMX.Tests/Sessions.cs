@@ -109,15 +109,18 @@ namespace NationalInstruments.RFmx.WlanMX.Tests
             return Waveform(samples);
         }
 
-        /// <summary>A burst whose amplitude rises linearly over rampSamples, stays, then falls the same way.</summary>
-        internal static ComplexWaveform<ComplexSingle> Burst(int rampSamples, int flatSamples)
+        /// <summary>
+        /// A burst whose amplitude rises linearly over riseSamples, stays for flatSamples, then falls
+        /// linearly over fallSamples, with riseSamples of silence before it and fallSamples after it.
+        /// </summary>
+        internal static ComplexWaveform<ComplexSingle> Burst(int riseSamples, int flatSamples, int fallSamples)
         {
-            int length = 4 * rampSamples + flatSamples;
+            int burstLength = riseSamples + flatSamples + fallSamples, length = burstLength + riseSamples + fallSamples;
             ComplexSingle[] samples = new ComplexSingle[length];
             for (int i = 0; i < length; i++)
             {
-                int position = i - rampSamples;
-                double amplitude = position < 0 || position >= 2 * rampSamples + flatSamples ? 0 : Math.Min(1.0, Math.Min(position, 2 * rampSamples + flatSamples - position) / (double)rampSamples);
+                int position = i - riseSamples;
+                double amplitude = position < 0 || position >= burstLength ? 0 : Math.Min(1.0, Math.Min(position / (double)riseSamples, (burstLength - position) / (double)fallSamples));
                 samples[i] = new ComplexSingle((float)amplitude, 0);
             }
             return Waveform(samples);
