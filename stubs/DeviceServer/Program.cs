@@ -23,7 +23,7 @@ namespace DeviceServer
             WebApplicationBuilder builder = WebApplication.CreateBuilder(args);
             builder.Logging.SetMinimumLevel(LogLevel.Warning);
             builder.WebHost.ConfigureKestrel(options => options.ConfigureEndpointDefaults(endpoint => endpoint.Protocols = HttpProtocols.Http2));
-            builder.Services.AddGrpc();
+            builder.Services.AddGrpc(options => options.MaxReceiveMessageSize = options.MaxSendMessageSize = null);
             builder.Services.AddSingleton<IServiceMethodProvider<WlanService>>(new DeviceFunctionProvider<WlanService>(binder => NiRFmxWLAN.BindService(binder, null)));
             builder.Services.AddSingleton<IServiceMethodProvider<WlanRestrictedService>>(new DeviceFunctionProvider<WlanRestrictedService>(binder => NiRFmxWLANRestricted.BindService(binder, null)));
             WebApplication app = builder.Build();

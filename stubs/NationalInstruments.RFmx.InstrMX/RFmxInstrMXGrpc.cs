@@ -16,7 +16,7 @@ namespace NationalInstruments.RFmx.InstrGrpc.Internal
         internal RFmxInstrMXGrpcConnection(string grpcChannelId)
         {
             GrpcChannelId = grpcChannelId;
-            GrpcChannel = GrpcChannel.ForAddress(grpcChannelId);
+            GrpcChannel = GrpcChannel.ForAddress(grpcChannelId, new GrpcChannelOptions { MaxReceiveMessageSize = null, MaxSendMessageSize = null });
         }
 
         internal string GrpcChannelId { get; }

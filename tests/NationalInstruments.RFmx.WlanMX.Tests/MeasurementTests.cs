@@ -83,8 +83,16 @@ namespace NationalInstruments.RFmx.WlanMX.Tests
                 Assert.InRange(averagePower, 0.1, 20 * Math.Log10(3) - 0.1);
                 Assert.Equal(20 * Math.Log10(3), peakPower, 4);
 
-                signal.AnalyzeNWaveformsIQ("", "both", new[] { Records.Qpsk(1), Records.Qpsk(1, length: 512) }, true);
+                signal.Txp.Configuration.ConfigureAveraging("", RFmxWlanMXTxpAveragingEnabled.True, 2);
+                signal.AnalyzeIQ1Waveform("", "long", Records.Qpsk(1, length: 400000), true, 0);
+                signal.AnalyzeIQ1Waveform("", "long", Records.Qpsk(2, length: 400000), false, 0);
+                signal.Txp.Results.FetchMeasurement("result::long", 1, out averagePower, out peakPower);
+                Assert.Equal(10 * Math.Log10(2), averagePower, 4);
                 AnalogWaveform<float> power = null;
+                signal.Txp.Results.FetchPowerTrace("result::long", 1, ref power);
+                Assert.Equal(400000, power.SampleCount);
+
+                signal.AnalyzeNWaveformsIQ("", "both", new[] { Records.Qpsk(1), Records.Qpsk(1, length: 512) }, true);
                 signal.Txp.Results.FetchPowerTrace("result::both", 1, ref power);
                 Assert.Equal(1536, power.SampleCount);
 
