@@ -38,35 +38,44 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             _instrSession = instrSession;
             InitializeGrpcSession(instrSession);
 
-            // Non-default names are created only when missing or owned by another personality.
-            // Clones skip this because the clone RPC already made the signal on the server.
-            if (!cloning && !signalName.Equals(RFmxWlanMX.DefaultSignalName))
+            try
             {
-                bool signalExists = false;
-                int personality = 0;
-                TestForError(() => instrSession.Impl.CheckIfSignalExists(signalName, out signalExists, out personality));
-
-                // A signal of the same name owned by another personality does not count as
-                // existing, so a create of this name is sent anyway.
-                if (!signalExists || personality != 512)
+                // Non-default names are created only when missing or owned by another personality.
+                // Clones skip this because the clone RPC already made the signal on the server.
+                if (!cloning && !signalName.Equals(RFmxWlanMX.DefaultSignalName))
                 {
-                    TestForError(() => RFmxWlanMXGrpcMethods.CreateSignalConfiguration(_grpcSessionInfo, signalName));
+                    bool signalExists = false;
+                    int personality = 0;
+                    TestForError(() => instrSession.Impl.CheckIfSignalExists(signalName, out signalExists, out personality));
+
+                    // A signal of the same name owned by another personality does not count as
+                    // existing, so a create of this name is sent anyway.
+                    if (!signalExists || personality != 512)
+                    {
+                        TestForError(() => RFmxWlanMXGrpcMethods.CreateSignalConfiguration(_grpcSessionInfo, signalName));
+                    }
+                }
+                else if (!cloning && signalName.Equals(RFmxWlanMX.DefaultSignalName))
+                {
+                    bool signalExists = false;
+                    int personality = 0;
+                    // The default signal is looked up and created under its user-visible name, not
+                    // DefaultSignalName. CheckIfCurrentSignalExists keeps the same mapping.
+                    TestForError(() => instrSession.Impl.CheckIfSignalExists(RFmxWlanMX.DefaultSignalNameUserVisible, out signalExists, out personality));
+
+                    if (!signalExists || personality != 512)
+                    {
+                        // Log base 2 of 512 is 9, so this passes 10: the personality is handed over as
+                        // the position of its single set bit plus one, not as the raw 512 mask.
+                        TestForError(() => instrSession.Impl.CreateDefaultSignalConfiguration(RFmxWlanMX.DefaultSignalNameUserVisible, (int)Math.Log(512d, 2d) + 1));
+                    }
                 }
             }
-            else if (!cloning && signalName.Equals(RFmxWlanMX.DefaultSignalName))
+            catch
             {
-                bool signalExists = false;
-                int personality = 0;
-                // The default signal is looked up and created under its user-visible name, not
-                // DefaultSignalName. CheckIfCurrentSignalExists keeps the same mapping.
-                TestForError(() => instrSession.Impl.CheckIfSignalExists(RFmxWlanMX.DefaultSignalNameUserVisible, out signalExists, out personality));
-
-                if (!signalExists || personality != 512)
-                {
-                    // Log base 2 of 512 is 9, so this passes 10: the personality is handed over as
-                    // the position of its single set bit plus one, not as the raw 512 mask.
-                    TestForError(() => instrSession.Impl.CreateDefaultSignalConfiguration(RFmxWlanMX.DefaultSignalNameUserVisible, (int)Math.Log(512d, 2d) + 1));
-                }
+                // The object is never returned, so nothing would dispose it and release the connection.
+                RFmxInstrMXGrpcConnections.GetInstance().RelinquishGrpcConnection(this, _grpcSessionInfo.GrpcConnection.GrpcChannelId);
+                throw;
             }
         }
 
@@ -109,9 +118,22 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         [SecurityCritical]
         public int DeleteSignalConfiguration(bool ignoreDriverError)
         {
-            // When ignoreDriverError is true, no RPC is sent at all and 0 is returned, so the
-            // server signal is left as it is.
-            return ignoreDriverError ? 0 : TestForError(() => RFmxWlanMXGrpcMethods.DeleteSignalConfiguration(_grpcSessionInfo, Session.SignalConfigurationName));
+            // When ignoreDriverError is true, the delete is still sent, but its failure is not
+            // thrown and 0 is returned.
+            if (ignoreDriverError)
+            {
+                try
+                {
+                    RFmxWlanMXGrpcMethods.DeleteSignalConfiguration(_grpcSessionInfo, Session.SignalConfigurationName);
+                }
+                catch (RpcException)
+                {
+                }
+
+                return 0;
+            }
+
+            return TestForError(() => RFmxWlanMXGrpcMethods.DeleteSignalConfiguration(_grpcSessionInfo, Session.SignalConfigurationName));
         }
 
         [SecurityCritical]
