@@ -1,9 +1,7 @@
-using c = NationalInstruments.RFmx.WlanMX;
-using cisr = NationalInstruments.RFmx.WlanMX.Internal;
+using NationalInstruments.RFmx.WlanMX.Internal;
 using System.Runtime.Versioning;
 using System.ComponentModel;
 using System;
-using rf = NationalInstruments;
 namespace NationalInstruments.RFmx.WlanMX
 {
     /// <summary>
@@ -33,16 +31,16 @@ namespace NationalInstruments.RFmx.WlanMX
                 this.Session.SessionFunctionLock.EnterReadLock();                
                 // The selector is validated and combined with the signal configuration name inside
                 // the lock, so that name cannot change between this step and the read.
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // The property layer deals in integers, so the raw value is held here before it
                 // becomes the enum.
-                int _value;
+                int valueRaw;
                 // The int returned is the status of the read and goes back to the caller as is. It
-                // is not checked here, so value is set from _value whatever that status says.
-                __result__ = this.Session.Properties.GetInt(RFmxWlanMXPropertyId.SemResultsMeasurementStatus, __selectorString__, out _value);
+                // is not checked here, so value is set from valueRaw whatever that status says.
+                __result__ = this.Session.Properties.GetInt(RFmxWlanMXPropertyId.SemResultsMeasurementStatus, __selectorString__, out valueRaw);
                 // An int-to-enum cast never checks range. A number with no named member still
                 // comes through as an enum value instead of failing.
-                value = (c.RFmxWlanMXSemMeasurementStatus)_value;
+                value = (RFmxWlanMXSemMeasurementStatus)valueRaw;
             }
             finally
             {
@@ -64,7 +62,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // A double property lands directly in the caller's out parameter, with no
                 // temporary and no conversion.
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsCarrierAbsoluteIntegratedPower, __selectorString__, out value);
@@ -85,7 +83,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // The value is passed through exactly as the property layer returns it; nothing
                 // here scales or rounds it.
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsCarrierAbsolutePeakPower, __selectorString__, out value);
@@ -106,7 +104,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsCarrierPeakFrequency, __selectorString__, out value);
             }
             finally
@@ -125,11 +123,11 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
-                int _value;
-                __result__ = this.Session.Properties.GetInt(RFmxWlanMXPropertyId.SemResultsLowerOffsetMeasurementStatus, __selectorString__, out _value);
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                int valueRaw;
+                __result__ = this.Session.Properties.GetInt(RFmxWlanMXPropertyId.SemResultsLowerOffsetMeasurementStatus, __selectorString__, out valueRaw);
                 // This is the same unchecked int-to-enum cast as the overall status.
-                value = (c.RFmxWlanMXSemLowerOffsetMeasurementStatus)_value;
+                value = (RFmxWlanMXSemLowerOffsetMeasurementStatus)valueRaw;
             }
             finally
             {
@@ -147,7 +145,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsLowerOffsetAbsoluteIntegratedPower, __selectorString__, out value);
             }
             finally
@@ -164,7 +162,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // The relative and absolute variants read separate properties. Nothing here
                 // derives one from the other.
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsLowerOffsetRelativeIntegratedPower, __selectorString__, out value);
@@ -185,7 +183,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsLowerOffsetAbsolutePeakPower, __selectorString__, out value);
             }
             finally
@@ -202,7 +200,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsLowerOffsetRelativePeakPower, __selectorString__, out value);
             }
             finally
@@ -219,7 +217,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // The peak frequency is a separate read from the peak powers. If code holding the
                 // write side runs between two calls, the values can disagree;
                 // FetchLowerOffsetPower returns them from one call instead.
@@ -241,7 +239,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // FetchLowerOffsetMargin returns all four, together with the status, from a single
                 // call made under one lock hold.
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsLowerOffsetMargin, __selectorString__, out value);
@@ -262,7 +260,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsLowerOffsetMarginAbsolutePower, __selectorString__, out value);
             }
             finally
@@ -281,7 +279,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsLowerOffsetMarginRelativePower, __selectorString__, out value);
             }
             finally
@@ -300,7 +298,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsLowerOffsetMarginFrequency, __selectorString__, out value);
             }
             finally
@@ -318,12 +316,12 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
-                int _value;
-                __result__ = this.Session.Properties.GetInt(RFmxWlanMXPropertyId.SemResultsUpperOffsetMeasurementStatus, __selectorString__, out _value);
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                int valueRaw;
+                __result__ = this.Session.Properties.GetInt(RFmxWlanMXPropertyId.SemResultsUpperOffsetMeasurementStatus, __selectorString__, out valueRaw);
                 // This is the same unchecked cast: an unknown number becomes an unnamed enum
                 // value, not an error.
-                value = (c.RFmxWlanMXSemUpperOffsetMeasurementStatus)_value;
+                value = (RFmxWlanMXSemUpperOffsetMeasurementStatus)valueRaw;
             }
             finally
             {
@@ -341,7 +339,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsUpperOffsetAbsoluteIntegratedPower, __selectorString__, out value);
             }
             finally
@@ -358,7 +356,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // Relative integrated power is its own property, with no conversion from the
                 // absolute reading in this code.
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsUpperOffsetRelativeIntegratedPower, __selectorString__, out value);
@@ -377,7 +375,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsUpperOffsetAbsolutePeakPower, __selectorString__, out value);
             }
             finally
@@ -394,7 +392,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // Relative peak power is read separately from absolute peak power.
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsUpperOffsetRelativePeakPower, __selectorString__, out value);
             }
@@ -412,7 +410,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // The peak frequency read here can come from a different lock hold than the peak
                 // powers. FetchUpperOffsetPower groups them in one call.
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsUpperOffsetPeakFrequency, __selectorString__, out value);
@@ -433,7 +431,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsUpperOffsetMargin, __selectorString__, out value);
             }
             finally
@@ -450,7 +448,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsUpperOffsetMarginAbsolutePower, __selectorString__, out value);
             }
             finally
@@ -467,7 +465,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsUpperOffsetMarginRelativePower, __selectorString__, out value);
             }
             finally
@@ -484,7 +482,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                 // This is the last scalar getter. The fetch methods below go through Impl instead
                 // of the property layer and take a timeout.
                 __result__ = this.Session.Properties.GetDouble(RFmxWlanMXPropertyId.SemResultsUpperOffsetMarginFrequency, __selectorString__, out value);
@@ -505,7 +503,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // The arrays are passed by ref, so any arrays Impl
                                                                 // assigns reach the caller. The timeout goes through
                                                                 // unchanged and is not checked here.
@@ -527,7 +525,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // All five arrays are filled by one Impl call while
                                                                 // the read lock is held, so they come from the same
                                                                 // lock hold rather than from separate reads.
@@ -547,7 +545,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // The total and peak powers for the lower offsets
                                                                 // come back in one call. The argument order here
                                                                 // must match Impl's parameter order, because all
@@ -571,7 +569,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // The spectrum and the mask are fetched together in
                                                                 // one call, so both come from the same lock hold.
                                                                 __result__ = this.Session.Impl.SemFetchSpectrum(__selectorString__, timeout, ref spectrum, ref compositeMask);
@@ -590,7 +588,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // This matches the lower-offset margin fetch, but
                                                                 // with the upper-offset status enum type.
                                                                 __result__ = this.Session.Impl.SemFetchUpperOffsetMarginArray(__selectorString__, timeout, ref measurementStatus, ref margin, ref marginFrequency, ref marginAbsolutePower, ref marginRelativePower);
@@ -609,7 +607,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // The same argument-order rule applies: the five
                                                                 // double[] parameters would still compile if
                                                                 // reordered, so they must line up with Impl's order.
@@ -628,7 +626,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // This is the scalar form of the carrier fetch. Its
                                                                 // out values are assigned by Impl, and C# requires
                                                                 // that before any normal return.
@@ -648,7 +646,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // The status and the four margin values come from
                                                                 // one Impl call, unlike the separate property
                                                                 // getters above.
@@ -668,7 +666,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // The total and peak powers arrive together here,
                                                                 // which avoids the mismatch that separate getter
                                                                 // calls can produce.
@@ -690,7 +688,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                                
                 __result__ = this.Session.Impl.SemFetchMeasurementStatus(__selectorString__, timeout, out measurementStatus);
             }
             finally
@@ -710,7 +708,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                                
                 __result__ = this.Session.Impl.SemFetchTotalAggregatedPower(__selectorString__, timeout, out totalAggregatedPower);
             }
             finally
@@ -727,7 +725,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // This has the same shape as the lower-offset margin
                                                                 // fetch. The status is typed with the upper-offset
                                                                 // enum.
@@ -747,7 +745,7 @@ namespace NationalInstruments.RFmx.WlanMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();                
-                string __selectorString__ = cisr.RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
+                string __selectorString__ = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);                
                                                                 // The argument order must match Impl, since all five
                                                                 // outputs are doubles and a swap would compile
                                                                 // without error.

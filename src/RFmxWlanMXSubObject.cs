@@ -1,6 +1,4 @@
-using c = NationalInstruments.RFmx.WlanMX;
 using System.Runtime.Versioning;
-using rf = NationalInstruments;
 
 namespace NationalInstruments.RFmx.WlanMX
 {
