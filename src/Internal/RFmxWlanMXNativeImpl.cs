@@ -26,7 +26,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         /// <summary>
         /// Creates the driver-side signal configuration unless this instance is a clone, whose
         /// configuration the clone call has already made. Both branches treat a signal as present
-        /// only if it exists and the reported status is 512; any other status leads to creating it
+        /// only if it exists and the reported personality is 512; any other personality leads to creating it
         /// again.
         /// </summary>
         internal RFmxWlanMXNativeImpl(RFmxWlanMX session, RFmxInstrMX instrSession, string signalName, bool cloning)
@@ -38,11 +38,11 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             if (!cloning && !signalName.Equals(RFmxWlanMX.DefaultSignalName))
             {
                 bool isSignalConfigurationExists;
-                int driverStatus;
+                int personality;
 
-                TestForError(instrSession.Impl.CheckIfSignalExists(signalName, out isSignalConfigurationExists, out driverStatus));
+                TestForError(instrSession.Impl.CheckIfSignalExists(signalName, out isSignalConfigurationExists, out personality));
 
-                if (!isSignalConfigurationExists || driverStatus != 512)
+                if (!isSignalConfigurationExists || personality != 512)
                 {
                     TestForError(RFmxWlanMXNativeMethods.CreateSignalConfiguration(InstrHandle, signalName));
                 }
@@ -50,11 +50,11 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             else if (!cloning && signalName.Equals(RFmxWlanMX.DefaultSignalName))
             {
                 bool isSignalConfigurationExists;
-                int driverStatus;
+                int personality;
 
-                TestForError(instrSession.Impl.CheckIfSignalExists(RFmxWlanMX.DefaultSignalNameUserVisible, out isSignalConfigurationExists, out driverStatus));
+                TestForError(instrSession.Impl.CheckIfSignalExists(RFmxWlanMX.DefaultSignalNameUserVisible, out isSignalConfigurationExists, out personality));
 
-                if (!isSignalConfigurationExists || driverStatus != 512 )
+                if (!isSignalConfigurationExists || personality != 512 )
                 {
                     // The second argument is derived from the same 512 used in the existence
                     // check: Math.Log(512, 2) is 9, and 9 + 1 gives 10. Changing the 512 in the
@@ -219,7 +219,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
 
         /// <summary>
         /// Uses the same existence rule as the constructor: a signal exists only if it is reported
-        /// present and the status is exactly 512. The default signal is matched without regard to
+        /// present and the personality is exactly 512. The default signal is matched without regard to
         /// case and looked up under its user-visible name.
         /// </summary>
         [SecurityCritical]
@@ -227,19 +227,19 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         {
             bool isSignalConfigurationExists = false;
             bool isSignalConfigurationExistsTemp;
-            int driverStatus;
+            int personality;
 
             if (Session.SignalConfigurationName.Equals(RFmxWlanMX.DefaultSignalName, StringComparison.OrdinalIgnoreCase))
             {
                 // The return value of CheckIfSignalExists is ignored here. This method is called
                 // from TestForError, and throwing from it would hide the original error.
-                InstrSession.Impl.CheckIfSignalExists(RFmxWlanMX.DefaultSignalNameUserVisible, out isSignalConfigurationExistsTemp, out driverStatus);
-                isSignalConfigurationExists = isSignalConfigurationExistsTemp && (driverStatus == 512);
+                InstrSession.Impl.CheckIfSignalExists(RFmxWlanMX.DefaultSignalNameUserVisible, out isSignalConfigurationExistsTemp, out personality);
+                isSignalConfigurationExists = isSignalConfigurationExistsTemp && (personality == 512);
             }
             else
             {
-                InstrSession.Impl.CheckIfSignalExists(Session.SignalConfigurationName, out isSignalConfigurationExistsTemp, out driverStatus);
-                isSignalConfigurationExists = isSignalConfigurationExistsTemp && (driverStatus == 512);
+                InstrSession.Impl.CheckIfSignalExists(Session.SignalConfigurationName, out isSignalConfigurationExistsTemp, out personality);
+                isSignalConfigurationExists = isSignalConfigurationExistsTemp && (personality == 512);
             }
 
             return isSignalConfigurationExists;
@@ -270,15 +270,15 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         public string QueryError(int status)
         {
             string errorDescription;
-            int driverStatus = 0;
+            int errorCode = 0;
 
-            if (RFmxWlanMXNativeMethods.GetError(InstrHandle, out driverStatus, out errorDescription) < 0)
+            if (RFmxWlanMXNativeMethods.GetError(InstrHandle, out errorCode, out errorDescription) < 0)
             {
                 errorDescription = GetStaticErrorMessage(status);
             }
-            else if (driverStatus != status)
+            else if (errorCode != status)
             {
-                if (RFmxWlanMXNativeMethods.GetError(RFmxInstrMXNativeImpl.NullInstrumentHandle, out driverStatus, out errorDescription) < 0 || driverStatus != status)
+                if (RFmxWlanMXNativeMethods.GetError(RFmxInstrMXNativeImpl.NullInstrumentHandle, out errorCode, out errorDescription) < 0 || errorCode != status)
                 {
                     errorDescription = GetStaticErrorMessage(status);
                 }
@@ -575,26 +575,23 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             return TestForError(RFmxWlanMXNativeMethods.AnalyzeIQ(InstrHandle, selectorString, resultName, t0, dt, rawData, numberOfSamples, reset, out averagingDone));
         }
 
-        /// <summary>
-        /// The local named t0 holds the start frequency, not a time.
-        /// </summary>
         [SecurityCritical]
         public int AnalyzeSpectrum(string selectorString, string resultName, Spectrum<float> spectrum, bool reset, out bool averagingDone)
         {
-            double t0 = 0.0;
+            double startFrequency = 0.0;
             double frequencyIncrement = 0.0;
             int numberOfSamples = 0;
             float[] rawData = null;
 
             if (spectrum != null)
             {
-                t0 = spectrum.StartFrequency;
+                startFrequency = spectrum.StartFrequency;
                 frequencyIncrement = spectrum.FrequencyIncrement;
                 numberOfSamples = spectrum.SampleCount;
                 rawData = spectrum.GetData();
             }
 
-            return TestForError(RFmxWlanMXNativeMethods.AnalyzeSpectrum(InstrHandle, selectorString, resultName, t0, frequencyIncrement, rawData, numberOfSamples, reset, out averagingDone));
+            return TestForError(RFmxWlanMXNativeMethods.AnalyzeSpectrum(InstrHandle, selectorString, resultName, startFrequency, frequencyIncrement, rawData, numberOfSamples, reset, out averagingDone));
         }
 
         [SecurityCritical]
@@ -2609,19 +2606,19 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
 
         /// <summary>
         /// The driver returns the start frequency first and the increment second; they are read
-        /// into __t0 and __dt, which hold frequencies here, not times.
+        /// into __f0 and __df.
         /// </summary>
         [SecurityCritical]
         public int OfdmModAccFetchPhaseNoisePsdMeanTrace(string selectorString, double timeout, ref Spectrum<float> phaseNoisePsdMean)
         {
             int __status;
-            double __dt = 0;
-            double __t0 = 0;
+            double __df = 0;
+            double __f0 = 0;
             float[] __dummyPhaseNoisePsdMean = null;
             int __dummyArraySize = 0;
             int __actualArraySize = 0;
 
-            __status = this.TestForError(RFmxWlanMXNativeMethods.OfdmModAccFetchPhaseNoisePsdMeanTrace(InstrHandle, selectorString, timeout, out __t0, out __dt, ref __dummyPhaseNoisePsdMean, __dummyArraySize, out __actualArraySize));
+            __status = this.TestForError(RFmxWlanMXNativeMethods.OfdmModAccFetchPhaseNoisePsdMeanTrace(InstrHandle, selectorString, timeout, out __f0, out __df, ref __dummyPhaseNoisePsdMean, __dummyArraySize, out __actualArraySize));
             if (__status >= 0)
             {
                 phaseNoisePsdMean = phaseNoisePsdMean ?? new Spectrum<float>(__actualArraySize);
@@ -2629,11 +2626,11 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
                  __dataContainer.InvalidateData();  
                 __dummyPhaseNoisePsdMean = __dataContainer.RequestBuffer(__actualArraySize).Array;
 
-                __status = this.TestForError(RFmxWlanMXNativeMethods.OfdmModAccFetchPhaseNoisePsdMeanTrace(InstrHandle, selectorString, timeout, out __t0, out __dt, ref __dummyPhaseNoisePsdMean, __actualArraySize, out __dummyArraySize));
+                __status = this.TestForError(RFmxWlanMXNativeMethods.OfdmModAccFetchPhaseNoisePsdMeanTrace(InstrHandle, selectorString, timeout, out __f0, out __df, ref __dummyPhaseNoisePsdMean, __actualArraySize, out __dummyArraySize));
 
                 // The start and increment are set without events, then one change event is raised
                 // for all fields.
-                __dataContainer.SetStartFrequencyNoChangedEvent(__t0);                    __dataContainer.SetFrequencyIncrementNoChangedEvent(__dt);                                    __dataContainer.OnChanged(0, phaseNoisePsdMean.SampleCount, NationalInstruments.Restricted.SpectrumChangeType.AllFields);
+                __dataContainer.SetStartFrequencyNoChangedEvent(__f0);                    __dataContainer.SetFrequencyIncrementNoChangedEvent(__df);                                    __dataContainer.OnChanged(0, phaseNoisePsdMean.SampleCount, NationalInstruments.Restricted.SpectrumChangeType.AllFields);
             }
             return __status;
         }
@@ -2702,7 +2699,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         public int SemFetchLowerOffsetMarginArray(string selectorString, double timeout, ref RFmxWlanMXSemLowerOffsetMeasurementStatus[] measurementStatus, ref double[] margin, ref double[] marginFrequency, ref double[] marginAbsolutePower, ref double[] marginRelativePower)
         {
             int __status;
-            int[] progressiveMeasurementStatus = null;
+            int[] measurementStatusAsInt32 = null;
             int[] __dummyMeasurementStatus = null;
             double[] __dummyMargin = null;
             double[] __dummyMarginFrequency = null;
@@ -2714,7 +2711,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchLowerOffsetMarginArray(InstrHandle, selectorString, timeout, ref __dummyMeasurementStatus, ref __dummyMargin, ref __dummyMarginFrequency, ref __dummyMarginAbsolutePower, ref __dummyMarginRelativePower, __dummyArraySize, out __actualArraySize));
             if (__status >= 0)
             {
-                progressiveMeasurementStatus = new int[__actualArraySize];
+                measurementStatusAsInt32 = new int[__actualArraySize];
                 if (margin == null || margin.Length != __actualArraySize)
                 {
                     margin = new double[__actualArraySize];
@@ -2733,9 +2730,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
                 }
                  // The first call's size is passed here, so all five arrays must already have that
                  // length.
-                 __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchLowerOffsetMarginArray(InstrHandle, selectorString, timeout, ref progressiveMeasurementStatus, ref margin, ref marginFrequency, ref marginAbsolutePower, ref marginRelativePower, __actualArraySize, out __dummyArraySize));
+                 __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchLowerOffsetMarginArray(InstrHandle, selectorString, timeout, ref measurementStatusAsInt32, ref margin, ref marginFrequency, ref marginAbsolutePower, ref marginRelativePower, __actualArraySize, out __dummyArraySize));
                 // The int-to-enum cast is not range-checked.
-                measurementStatus = Array.ConvertAll(progressiveMeasurementStatus, (int value) => (RFmxWlanMXSemLowerOffsetMeasurementStatus)value);
+                measurementStatus = Array.ConvertAll(measurementStatusAsInt32, (int value) => (RFmxWlanMXSemLowerOffsetMeasurementStatus)value);
             }
             return __status;
         }
@@ -2823,7 +2820,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         public int SemFetchUpperOffsetMarginArray(string selectorString, double timeout, ref RFmxWlanMXSemUpperOffsetMeasurementStatus[] measurementStatus, ref double[] margin, ref double[] marginFrequency, ref double[] marginAbsolutePower, ref double[] marginRelativePower)
         {
             int __status;
-            int[] progressiveMeasurementStatus = null;
+            int[] measurementStatusAsInt32 = null;
             int[] __dummyMeasurementStatus = null;
             double[] __dummyMargin = null;
             double[] __dummyMarginFrequency = null;
@@ -2835,7 +2832,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchUpperOffsetMarginArray(InstrHandle, selectorString, timeout, ref __dummyMeasurementStatus, ref __dummyMargin, ref __dummyMarginFrequency, ref __dummyMarginAbsolutePower, ref __dummyMarginRelativePower, __dummyArraySize, out __actualArraySize));
             if (__status >= 0)
             {
-                progressiveMeasurementStatus = new int[__actualArraySize];
+                measurementStatusAsInt32 = new int[__actualArraySize];
                 if (margin == null || margin.Length != __actualArraySize)
                 {
                     margin = new double[__actualArraySize];
@@ -2852,8 +2849,8 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
                 {
                     marginRelativePower = new double[__actualArraySize];
                 }
-                 __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchUpperOffsetMarginArray(InstrHandle, selectorString, timeout, ref progressiveMeasurementStatus, ref margin, ref marginFrequency, ref marginAbsolutePower, ref marginRelativePower, __actualArraySize, out __dummyArraySize));
-                measurementStatus = Array.ConvertAll(progressiveMeasurementStatus, (int value) => (RFmxWlanMXSemUpperOffsetMeasurementStatus)value);
+                 __status = this.TestForError(RFmxWlanMXNativeMethods.SemFetchUpperOffsetMarginArray(InstrHandle, selectorString, timeout, ref measurementStatusAsInt32, ref margin, ref marginFrequency, ref marginAbsolutePower, ref marginRelativePower, __actualArraySize, out __dummyArraySize));
+                measurementStatus = Array.ConvertAll(measurementStatusAsInt32, (int value) => (RFmxWlanMXSemUpperOffsetMeasurementStatus)value);
             }
             return __status;
         }
