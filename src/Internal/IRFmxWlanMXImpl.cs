@@ -532,7 +532,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         /// The second argument is a measurement interval, not a timeout, unlike OfdmModAccAutoLevel
         /// which takes a timeout.
         /// </summary>
-        int AutoLevel(string selectorString, double measurmentInterval);
+        int AutoLevel(string selectorString, double measurementInterval);
 
         /// <summary>
         /// Takes an array of waveforms in one call and has no reserved or averagingDone parameters,

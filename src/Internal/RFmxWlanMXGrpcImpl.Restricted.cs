@@ -36,16 +36,16 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         /// <param name="selectorString">
         /// Selector string passed by the client.
         /// </param>
-        /// <param name="measurmentInterval">
+        /// <param name="measurementInterval">
         /// Specifies the interval, in seconds, over which the instrument measures the signal to determine its power.
         /// </param>
         /// <returns>
         /// Returns negative number in case of error.
         /// </returns>
         [System.Security.SecurityCritical] // auto-generated
-        public int AutoLevel(string selectorString, double measurmentInterval)
+        public int AutoLevel(string selectorString, double measurementInterval)
         {
-            return TestForError(() => RFmxWlanMXGrpcMethods.AutoLevel(_grpcSessionInfo, selectorString, measurmentInterval));
+            return TestForError(() => RFmxWlanMXGrpcMethods.AutoLevel(_grpcSessionInfo, selectorString, measurementInterval));
         }
 
 
@@ -351,8 +351,8 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             // Unlike the other methods, the remote call runs here, outside TestForError, because
             // out parameters cannot be captured inside a lambda. TestForError then sees only the
             // integer result that was already obtained.
-            int fetchInfo = RFmxWlanMXGrpcMethods.DSSSModAccFetchPPDUInformation(_grpcSessionInfo, selectorString, timeout, out dataModulationFormatTemp, out payloadLength, out preambleTypeTemp, out lockedClocksBit, out headerCrcStatus, out psduCrcStatus);
-            int errorStatus = TestForError(() => fetchInfo);
+            int fetchStatus = RFmxWlanMXGrpcMethods.DSSSModAccFetchPPDUInformation(_grpcSessionInfo, selectorString, timeout, out dataModulationFormatTemp, out payloadLength, out preambleTypeTemp, out lockedClocksBit, out headerCrcStatus, out psduCrcStatus);
+            int errorStatus = TestForError(() => fetchStatus);
             
             // Both enum casts are applied without looking at errorStatus, so on failure they hold
             // whatever integers the call returned.

@@ -34,13 +34,13 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             int numberOfSymbolsUsedTemp = 0;
             // _grpcSessionInfo identifies the remote session. The timeout is forwarded unchanged,
             // so its units and its special values are whatever the remote method accepts.
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchNumberofSymbolsUsed(_grpcSessionInfo, selectorString, timeout, out numberOfSymbolsUsedTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchNumberofSymbolsUsed(_grpcSessionInfo, selectorString, timeout, out numberOfSymbolsUsedTemp));
             // The out parameter must be assigned on every normal return path. This copy must come
             // after TestForError so the caller sees the fetched value and not the initial zero.
             numberOfSymbolsUsed = numberOfSymbolsUsedTemp;
             // The status from TestForError is handed back as is. Callers that ignore it cannot
             // tell a fetched zero from the initial zero.
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the number of users in the measured packet. Same temporary-then-copy pattern as
@@ -50,9 +50,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchNumberOfUsers(string selectorString, double timeout, out int numberOfUsers)
         {
             int numberOfUsersTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchNumberOfUsers(_grpcSessionInfo, selectorString, timeout, out numberOfUsersTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchNumberOfUsers(_grpcSessionInfo, selectorString, timeout, out numberOfUsersTemp));
             numberOfUsers = numberOfUsersTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the mean packet extension average power. The value is copied through unchanged,
@@ -62,9 +62,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchPEAveragePower(string selectorString, double timeout, out double peAveragePowerMean)
         {
             double peAveragePowerMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPEAveragePower(_grpcSessionInfo, selectorString, timeout, out peAveragePowerMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPEAveragePower(_grpcSessionInfo, selectorString, timeout, out peAveragePowerMeanTemp));
             peAveragePowerMean = peAveragePowerMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the maximum packet extension peak power. The value is passed through without
@@ -74,9 +74,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchPEPeakPower(string selectorString, double timeout, out double pePeakPowerMaximum)
         {
             double pePeakPowerMaximumTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPEPeakPower(_grpcSessionInfo, selectorString, timeout, out pePeakPowerMaximumTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPEPeakPower(_grpcSessionInfo, selectorString, timeout, out pePeakPowerMaximumTemp));
             pePeakPowerMaximum = pePeakPowerMaximumTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the mean average power of the whole PPDU.
@@ -85,17 +85,17 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchPpduAveragePower(string selectorString, double timeout, out double ppduAveragePowerMean)
         {
             double ppduAveragePowerMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPPDUAveragePower(_grpcSessionInfo, selectorString, timeout, out ppduAveragePowerMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPPDUAveragePower(_grpcSessionInfo, selectorString, timeout, out ppduAveragePowerMeanTemp));
             ppduAveragePowerMean = ppduAveragePowerMeanTemp;
-            return result2;
+            return result;
         }
          [SecurityCritical]
          public int OfdmModAccFetchPpduPeakPower(string selectorString, double timeout, out double ppduPeakPowerMaximum)
         {
             double ppduPeakPowerMaximumTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPPDUPeakPower(_grpcSessionInfo, selectorString, timeout, out ppduPeakPowerMaximumTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPPDUPeakPower(_grpcSessionInfo, selectorString, timeout, out ppduPeakPowerMaximumTemp));
             ppduPeakPowerMaximum = ppduPeakPowerMaximumTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the detected PPDU type. It is carried over the wire as an int and converted to
@@ -107,12 +107,12 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             // Out parameters of enum type cannot be filled by the int-based remote call directly,
             // so an int temporary receives the raw code.
             int ppduTypeTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPPDUType(_grpcSessionInfo, selectorString, timeout, out ppduTypeTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPPDUType(_grpcSessionInfo, selectorString, timeout, out ppduTypeTemp));
             // The cast performs no range check. A code the server sends that has no matching enum
             // member still becomes an RFmxWlanMXOfdmPpduType holding that number, so code that
             // switches on this value needs a default branch.
             ppduType = (RFmxWlanMXOfdmPpduType)ppduTypeTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches mean average powers of the 802.11ac preamble fields. The four outputs are
@@ -127,12 +127,12 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double vhtSigBAveragePowerMeanTemp = 0;
             // Swapping two out arguments here would compile, since all are double, but would
             // silently mislabel the fields.
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowers80211ac(_grpcSessionInfo, selectorString, timeout, out vhtSigAAveragePowerMeanTemp, out vhtStfAveragePowerMeanTemp, out vhtLtfAveragePowerMeanTemp, out vhtSigBAveragePowerMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowers80211ac(_grpcSessionInfo, selectorString, timeout, out vhtSigAAveragePowerMeanTemp, out vhtStfAveragePowerMeanTemp, out vhtLtfAveragePowerMeanTemp, out vhtSigBAveragePowerMeanTemp));
             vhtSigAAveragePowerMean = vhtSigAAveragePowerMeanTemp;
             vhtStfAveragePowerMean = vhtStfAveragePowerMeanTemp;
             vhtLtfAveragePowerMean = vhtLtfAveragePowerMeanTemp;
             vhtSigBAveragePowerMean = vhtSigBAveragePowerMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches mean average powers of the 802.11ax preamble fields. Five doubles are matched
@@ -146,13 +146,13 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double heSigBAveragePowerMeanTemp = 0;
             double heStfAveragePowerMeanTemp = 0;
             double heLtfAveragePowerMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowers80211ax(_grpcSessionInfo, selectorString, timeout, out rlSigAveragePowerMeanTemp, out heSigAAveragePowerMeanTemp, out heSigBAveragePowerMeanTemp, out heStfAveragePowerMeanTemp, out heLtfAveragePowerMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowers80211ax(_grpcSessionInfo, selectorString, timeout, out rlSigAveragePowerMeanTemp, out heSigAAveragePowerMeanTemp, out heSigBAveragePowerMeanTemp, out heStfAveragePowerMeanTemp, out heLtfAveragePowerMeanTemp));
             rlSigAveragePowerMean = rlSigAveragePowerMeanTemp;
             heSigAAveragePowerMean = heSigAAveragePowerMeanTemp;
             heSigBAveragePowerMean = heSigBAveragePowerMeanTemp;
             heStfAveragePowerMean = heStfAveragePowerMeanTemp;
             heLtfAveragePowerMean = heLtfAveragePowerMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches mean average powers of the 802.11be preamble fields. As with the ax variant,
@@ -166,13 +166,13 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double ehtSigAveragePowerMeanTemp = 0;
             double ehtStfAveragePowerMeanTemp = 0;
             double ehtLtfAveragePowerMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowers80211be(_grpcSessionInfo, selectorString, timeout, out rlSigAveragePowerMeanTemp, out uSigAveragePowerMeanTemp, out ehtSigAveragePowerMeanTemp, out ehtStfAveragePowerMeanTemp, out ehtLtfAveragePowerMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowers80211be(_grpcSessionInfo, selectorString, timeout, out rlSigAveragePowerMeanTemp, out uSigAveragePowerMeanTemp, out ehtSigAveragePowerMeanTemp, out ehtStfAveragePowerMeanTemp, out ehtLtfAveragePowerMeanTemp));
             rlSigAveragePowerMean = rlSigAveragePowerMeanTemp;
             uSigAveragePowerMean = uSigAveragePowerMeanTemp;
             ehtSigAveragePowerMean = ehtSigAveragePowerMeanTemp;
             ehtStfAveragePowerMean = ehtStfAveragePowerMeanTemp;
             ehtLtfAveragePowerMean = ehtLtfAveragePowerMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches mean average powers of the 802.11n preamble fields.
@@ -184,12 +184,12 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double htStfAveragePowerMeanTemp = 0;
             double htDltfAveragePowerMeanTemp = 0;
             double htEltfAveragePowerMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowers80211n(_grpcSessionInfo, selectorString, timeout, out htSigAveragePowerMeanTemp, out htStfAveragePowerMeanTemp, out htDltfAveragePowerMeanTemp, out htEltfAveragePowerMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowers80211n(_grpcSessionInfo, selectorString, timeout, out htSigAveragePowerMeanTemp, out htStfAveragePowerMeanTemp, out htDltfAveragePowerMeanTemp, out htEltfAveragePowerMeanTemp));
             htSigAveragePowerMean = htSigAveragePowerMeanTemp;
             htStfAveragePowerMean = htStfAveragePowerMeanTemp;
             htDltfAveragePowerMean = htDltfAveragePowerMeanTemp;
             htEltfAveragePowerMean = htEltfAveragePowerMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches mean average powers of the legacy preamble fields that are common to the
@@ -201,11 +201,11 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double lStfAveragePowerMeanTemp = 0;
             double lLtfAveragePowerMeanTemp = 0;
             double lSigAveragePowerMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowersCommon(_grpcSessionInfo, selectorString, timeout, out lStfAveragePowerMeanTemp, out lLtfAveragePowerMeanTemp, out lSigAveragePowerMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreambleAveragePowersCommon(_grpcSessionInfo, selectorString, timeout, out lStfAveragePowerMeanTemp, out lLtfAveragePowerMeanTemp, out lSigAveragePowerMeanTemp));
             lStfAveragePowerMean = lStfAveragePowerMeanTemp;
             lLtfAveragePowerMean = lLtfAveragePowerMeanTemp;
             lSigAveragePowerMean = lSigAveragePowerMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches maximum peak powers of the 802.11ac preamble fields, mirroring the
@@ -218,12 +218,12 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double vhtStfPeakPowerMaximumTemp = 0;
             double vhtLtfPeakPowerMaximumTemp = 0;
             double vhtSigBPeakPowerMaximumTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowers80211ac(_grpcSessionInfo, selectorString, timeout, out vhtSigAPeakPowerMaximumTemp, out vhtStfPeakPowerMaximumTemp, out vhtLtfPeakPowerMaximumTemp, out vhtSigBPeakPowerMaximumTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowers80211ac(_grpcSessionInfo, selectorString, timeout, out vhtSigAPeakPowerMaximumTemp, out vhtStfPeakPowerMaximumTemp, out vhtLtfPeakPowerMaximumTemp, out vhtSigBPeakPowerMaximumTemp));
             vhtSigAPeakPowerMaximum = vhtSigAPeakPowerMaximumTemp;
             vhtStfPeakPowerMaximum = vhtStfPeakPowerMaximumTemp;
             vhtLtfPeakPowerMaximum = vhtLtfPeakPowerMaximumTemp;
             vhtSigBPeakPowerMaximum = vhtSigBPeakPowerMaximumTemp;
-            return result2;
+            return result;
         }
          [SecurityCritical]
          public int OfdmModAccFetchPreamblePeakPowers802_11ax(string selectorString, double timeout, out double rlSigPeakPowerMaximum, out double heSigAPeakPowerMaximum, out double heSigBPeakPowerMaximum, out double heStfPeakPowerMaximum, out double heLtfPeakPowerMaximum)
@@ -233,13 +233,13 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double heSigBPeakPowerMaximumTemp = 0;
             double heStfPeakPowerMaximumTemp = 0;
             double heLtfPeakPowerMaximumTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowers80211ax(_grpcSessionInfo, selectorString, timeout, out rlSigPeakPowerMaximumTemp, out heSigAPeakPowerMaximumTemp, out heSigBPeakPowerMaximumTemp, out heStfPeakPowerMaximumTemp, out heLtfPeakPowerMaximumTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowers80211ax(_grpcSessionInfo, selectorString, timeout, out rlSigPeakPowerMaximumTemp, out heSigAPeakPowerMaximumTemp, out heSigBPeakPowerMaximumTemp, out heStfPeakPowerMaximumTemp, out heLtfPeakPowerMaximumTemp));
             rlSigPeakPowerMaximum = rlSigPeakPowerMaximumTemp;
             heSigAPeakPowerMaximum = heSigAPeakPowerMaximumTemp;
             heSigBPeakPowerMaximum = heSigBPeakPowerMaximumTemp;
             heStfPeakPowerMaximum = heStfPeakPowerMaximumTemp;
             heLtfPeakPowerMaximum = heLtfPeakPowerMaximumTemp;
-            return result2;
+            return result;
         }
          [SecurityCritical]
          public int OfdmModAccFetchPreamblePeakPowers802_11be(string selectorString, double timeout, out double rlSigPeakPowerMaximum, out double uSigPeakPowerMaximum, out double ehtSigPeakPowerMaximum, out double ehtStfPeakPowerMaximum, out double ehtLtfPeakPowerMaximum)
@@ -249,13 +249,13 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double ehtSigPeakPowerMaximumTemp = 0;
             double ehtStfPeakPowerMaximumTemp = 0;
             double ehtLtfPeakPowerMaximumTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowers80211be(_grpcSessionInfo, selectorString, timeout, out rlSigPeakPowerMaximumTemp, out uSigPeakPowerMaximumTemp, out ehtSigPeakPowerMaximumTemp, out ehtStfPeakPowerMaximumTemp, out ehtLtfPeakPowerMaximumTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowers80211be(_grpcSessionInfo, selectorString, timeout, out rlSigPeakPowerMaximumTemp, out uSigPeakPowerMaximumTemp, out ehtSigPeakPowerMaximumTemp, out ehtStfPeakPowerMaximumTemp, out ehtLtfPeakPowerMaximumTemp));
             rlSigPeakPowerMaximum = rlSigPeakPowerMaximumTemp;
             uSigPeakPowerMaximum = uSigPeakPowerMaximumTemp;
             ehtSigPeakPowerMaximum = ehtSigPeakPowerMaximumTemp;
             ehtStfPeakPowerMaximum = ehtStfPeakPowerMaximumTemp;
             ehtLtfPeakPowerMaximum = ehtLtfPeakPowerMaximumTemp;
-            return result2;
+            return result;
         }
          [SecurityCritical]
          public int OfdmModAccFetchPreamblePeakPowers802_11n(string selectorString, double timeout, out double htSigPeakPowerMaximum, out double htStfPeakPowerMaximum, out double htDltfPeakPowerMaximum, out double htEltfPeakPowerMaximum)
@@ -264,12 +264,12 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double htStfPeakPowerMaximumTemp = 0;
             double htDltfPeakPowerMaximumTemp = 0;
             double htEltfPeakPowerMaximumTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowers80211n(_grpcSessionInfo, selectorString, timeout, out htSigPeakPowerMaximumTemp, out htStfPeakPowerMaximumTemp, out htDltfPeakPowerMaximumTemp, out htEltfPeakPowerMaximumTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowers80211n(_grpcSessionInfo, selectorString, timeout, out htSigPeakPowerMaximumTemp, out htStfPeakPowerMaximumTemp, out htDltfPeakPowerMaximumTemp, out htEltfPeakPowerMaximumTemp));
             htSigPeakPowerMaximum = htSigPeakPowerMaximumTemp;
             htStfPeakPowerMaximum = htStfPeakPowerMaximumTemp;
             htDltfPeakPowerMaximum = htDltfPeakPowerMaximumTemp;
             htEltfPeakPowerMaximum = htEltfPeakPowerMaximumTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches maximum peak powers of the common legacy preamble fields.
@@ -280,11 +280,11 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double lStfPeakPowerMaximumTemp = 0;
             double lLtfPeakPowerMaximumTemp = 0;
             double lSigPeakPowerMaximumTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowersCommon(_grpcSessionInfo, selectorString, timeout, out lStfPeakPowerMaximumTemp, out lLtfPeakPowerMaximumTemp, out lSigPeakPowerMaximumTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPreamblePeakPowersCommon(_grpcSessionInfo, selectorString, timeout, out lStfPeakPowerMaximumTemp, out lLtfPeakPowerMaximumTemp, out lSigPeakPowerMaximumTemp));
             lStfPeakPowerMaximum = lStfPeakPowerMaximumTemp;
             lLtfPeakPowerMaximum = lLtfPeakPowerMaximumTemp;
             lSigPeakPowerMaximum = lSigPeakPowerMaximumTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the PSDU checksum status. The raw int is cast to the enum without validation.
@@ -293,9 +293,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchPsduCrcStatus(string selectorString, double timeout, out RFmxWlanMXOfdmModAccPsduCrcStatus psduCrcStatus)
         {
             int psduCrcStatusTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPSDUCRCStatus(_grpcSessionInfo, selectorString, timeout, out psduCrcStatusTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPSDUCRCStatus(_grpcSessionInfo, selectorString, timeout, out psduCrcStatusTemp));
             psduCrcStatus = (RFmxWlanMXOfdmModAccPsduCrcStatus)psduCrcStatusTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the packet extension duration. The value is forwarded unchanged, in whatever
@@ -305,9 +305,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchPEDuration(string selectorString, double timeout, out double peDuration)
         {
             double peDurationTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPEDuration(_grpcSessionInfo, selectorString, timeout, out peDurationTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchPEDuration(_grpcSessionInfo, selectorString, timeout, out peDurationTemp));
             peDuration = peDurationTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the resource unit offset and size as two ints. The int outputs are matched by
@@ -318,10 +318,10 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         {
             int ruOffsetTemp = 0;
             int ruSizeTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchRUOffsetAndSize(_grpcSessionInfo, selectorString, timeout, out ruOffsetTemp, out ruSizeTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchRUOffsetAndSize(_grpcSessionInfo, selectorString, timeout, out ruOffsetTemp, out ruSizeTemp));
             ruOffset = ruOffsetTemp;
             ruSize = ruSizeTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the SIG field checksum status. The raw int is cast to the enum without
@@ -331,9 +331,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchSigCrcStatus(string selectorString, double timeout, out RFmxWlanMXOfdmModAccSigCrcStatus sigCrcStatus)
         {
             int sigCrcStatusTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchSIGCRCStatus(_grpcSessionInfo, selectorString, timeout, out sigCrcStatusTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchSIGCRCStatus(_grpcSessionInfo, selectorString, timeout, out sigCrcStatusTemp));
             sigCrcStatus = (RFmxWlanMXOfdmModAccSigCrcStatus)sigCrcStatusTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the SIG-B checksum status. The raw int is cast to the enum without validation.
@@ -342,9 +342,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchSigBCrcStatus(string selectorString, double timeout, out RFmxWlanMXOfdmModAccSigBCrcStatus sigBCrcStatus)
         {
             int sigBCrcStatusTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchSIGBCRCStatus(_grpcSessionInfo, selectorString, timeout, out sigBCrcStatusTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchSIGBCRCStatus(_grpcSessionInfo, selectorString, timeout, out sigBCrcStatusTemp));
             sigBCrcStatus = (RFmxWlanMXOfdmModAccSigBCrcStatus)sigBCrcStatusTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the spectral flatness margin together with the subcarrier index where that
@@ -355,10 +355,10 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         {
             double spectralFlatnessMarginTemp = 0;
             int spectralFlatnessMarginSubcarrierIndexTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchSpectralFlatness(_grpcSessionInfo, selectorString, timeout, out spectralFlatnessMarginTemp, out spectralFlatnessMarginSubcarrierIndexTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchSpectralFlatness(_grpcSessionInfo, selectorString, timeout, out spectralFlatnessMarginTemp, out spectralFlatnessMarginSubcarrierIndexTemp));
             spectralFlatnessMargin = spectralFlatnessMarginTemp;
             spectralFlatnessMarginSubcarrierIndex = spectralFlatnessMarginSubcarrierIndexTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the mean RMS EVM for the stream overall, for data subcarriers and for pilot
@@ -370,11 +370,11 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double streamRmsEvmMeanTemp = 0;
             double streamDataRmsEvmMeanTemp = 0;
             double streamPilotRmsEvmMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchStreamRMSEVM(_grpcSessionInfo, selectorString, timeout, out streamRmsEvmMeanTemp, out streamDataRmsEvmMeanTemp, out streamPilotRmsEvmMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchStreamRMSEVM(_grpcSessionInfo, selectorString, timeout, out streamRmsEvmMeanTemp, out streamDataRmsEvmMeanTemp, out streamPilotRmsEvmMeanTemp));
             streamRmsEvmMean = streamRmsEvmMeanTemp;
             streamDataRmsEvmMean = streamDataRmsEvmMeanTemp;
             streamPilotRmsEvmMean = streamPilotRmsEvmMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the mean symbol clock error.
@@ -383,9 +383,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchSymbolClockErrorMean(string selectorString, double timeout, out double symbolClockErrorMean)
         {
             double symbolClockErrorMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchSymbolClockErrorMean(_grpcSessionInfo, selectorString, timeout, out symbolClockErrorMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchSymbolClockErrorMean(_grpcSessionInfo, selectorString, timeout, out symbolClockErrorMeanTemp));
             symbolClockErrorMean = symbolClockErrorMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the unused tone error margin and the index of the RU where it occurs.
@@ -395,10 +395,10 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         {
             double unusedToneErrorMarginTemp = 0;
             int unusedToneErrorMarginRUIndexTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchUnusedToneError(_grpcSessionInfo, selectorString, timeout, out unusedToneErrorMarginTemp, out unusedToneErrorMarginRUIndexTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchUnusedToneError(_grpcSessionInfo, selectorString, timeout, out unusedToneErrorMarginTemp, out unusedToneErrorMarginRUIndexTemp));
             unusedToneErrorMargin = unusedToneErrorMarginTemp;
             unusedToneErrorMarginRUIndex = unusedToneErrorMarginRUIndexTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the mean power of the user chosen by selectorString.
@@ -407,9 +407,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int OfdmModAccFetchUserPower(string selectorString, double timeout, out double userPowerMean)
         {
             double userPowerMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchUserPower(_grpcSessionInfo, selectorString, timeout, out userPowerMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchUserPower(_grpcSessionInfo, selectorString, timeout, out userPowerMeanTemp));
             userPowerMean = userPowerMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches RMS EVM for a single user stream: overall, data and pilot, in that order.
@@ -420,11 +420,11 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double userStreamRmsEvmMeanTemp = 0;
             double userStreamDataRmsEvmMeanTemp = 0;
             double userStreamPilotRmsEvmMeanTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchUserStreamRMSEVM(_grpcSessionInfo, selectorString, timeout, out userStreamRmsEvmMeanTemp, out userStreamDataRmsEvmMeanTemp, out userStreamPilotRmsEvmMeanTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.OFDMModAccFetchUserStreamRMSEVM(_grpcSessionInfo, selectorString, timeout, out userStreamRmsEvmMeanTemp, out userStreamDataRmsEvmMeanTemp, out userStreamPilotRmsEvmMeanTemp));
             userStreamRmsEvmMean = userStreamRmsEvmMeanTemp;
             userStreamDataRmsEvmMean = userStreamDataRmsEvmMeanTemp;
             userStreamPilotRmsEvmMean = userStreamPilotRmsEvmMeanTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the spectral emission mask carrier power as an absolute and a relative value.
@@ -434,10 +434,10 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
         {
             double absolutePowerTemp = 0;
             double relativePowerTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchCarrierMeasurement(_grpcSessionInfo, selectorString, timeout, out absolutePowerTemp, out relativePowerTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchCarrierMeasurement(_grpcSessionInfo, selectorString, timeout, out absolutePowerTemp, out relativePowerTemp));
             absolutePower = absolutePowerTemp;
             relativePower = relativePowerTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the lower-offset mask margin. The status arrives as an int and is cast without
@@ -451,7 +451,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double marginFrequencyTemp = 0;
             double marginAbsolutePowerTemp = 0;
             double marginRelativePowerTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchLowerOffsetMargin(_grpcSessionInfo, selectorString, timeout, out measurementStatusTemp, out marginTemp, out marginFrequencyTemp, out marginAbsolutePowerTemp, out marginRelativePowerTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchLowerOffsetMargin(_grpcSessionInfo, selectorString, timeout, out measurementStatusTemp, out marginTemp, out marginFrequencyTemp, out marginAbsolutePowerTemp, out marginRelativePowerTemp));
             // Any integer the server sends becomes an enum value here, including values that have
             // no named member.
             measurementStatus = (RFmxWlanMXSemLowerOffsetMeasurementStatus)measurementStatusTemp;
@@ -459,7 +459,7 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             marginFrequency = marginFrequencyTemp;
             marginAbsolutePower = marginAbsolutePowerTemp;
             marginRelativePower = marginRelativePowerTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches lower-offset powers. The fourth output is a frequency, not a power, so the
@@ -473,13 +473,13 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
             double peakAbsolutePowerTemp = 0;
             double peakFrequencyTemp = 0;
             double peakRelativePowerTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchLowerOffsetPower(_grpcSessionInfo, selectorString, timeout, out totalAbsolutePowerTemp, out totalRelativePowerTemp, out peakAbsolutePowerTemp, out peakFrequencyTemp, out peakRelativePowerTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchLowerOffsetPower(_grpcSessionInfo, selectorString, timeout, out totalAbsolutePowerTemp, out totalRelativePowerTemp, out peakAbsolutePowerTemp, out peakFrequencyTemp, out peakRelativePowerTemp));
             totalAbsolutePower = totalAbsolutePowerTemp;
             totalRelativePower = totalRelativePowerTemp;
             peakAbsolutePower = peakAbsolutePowerTemp;
             peakFrequency = peakFrequencyTemp;
             peakRelativePower = peakRelativePowerTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the overall spectral emission mask status. The int code is cast to the enum
@@ -489,9 +489,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int SemFetchMeasurementStatus(string selectorString, double timeout, out RFmxWlanMXSemMeasurementStatus measurementStatus)
         {
             int measurementStatusTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchMeasurementStatus(_grpcSessionInfo, selectorString, timeout, out measurementStatusTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchMeasurementStatus(_grpcSessionInfo, selectorString, timeout, out measurementStatusTemp));
             measurementStatus = (RFmxWlanMXSemMeasurementStatus)measurementStatusTemp;
-            return result2;
+            return result;
         }
          /// <summary>
          /// Fetches the total aggregated power of the spectral emission mask measurement.
@@ -500,9 +500,9 @@ namespace NationalInstruments.RFmx.WlanMX.Internal
          public int SemFetchTotalAggregatedPower(string selectorString, double timeout, out double totalAggregatedPower)
         {
             double totalAggregatedPowerTemp = 0;
-            var result2 = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchTotalAggregatedPower(_grpcSessionInfo, selectorString, timeout, out totalAggregatedPowerTemp));
+            var result = TestForError(() => RFmxWlanMXGrpcMethods.SEMFetchTotalAggregatedPower(_grpcSessionInfo, selectorString, timeout, out totalAggregatedPowerTemp));
             totalAggregatedPower = totalAggregatedPowerTemp;
-            return result2;
+            return result;
         }
 #endregion
     }
