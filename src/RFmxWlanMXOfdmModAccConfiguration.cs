@@ -78,12 +78,12 @@ namespace NationalInstruments.RFmx.WlanMX
 
                 // The property is stored as an integer and read into a temporary, because an out
                 // enum cannot be passed where an out int is expected.
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAveragingEnabled, selectorString, out x);
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAveragingEnabled, selectorString, out valueRaw);
                 // The value is assigned even when the get call returns a failing status, so
                 // callers should not use it without checking the returned code. The cast does not
                 // check range, so an integer with no matching member passes through.
-                value = (RFmxWlanMXOfdmModAccAveragingEnabled)x;
+                value = (RFmxWlanMXOfdmModAccAveragingEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -161,9 +161,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAveragingType, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccAveragingType)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAveragingType, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccAveragingType)valueRaw;
                 return _retVal;
             }
             finally
@@ -200,9 +200,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccVectorAveragingTimeAlignmentEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccVectorAveragingTimeAlignmentEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccVectorAveragingTimeAlignmentEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccVectorAveragingTimeAlignmentEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -239,9 +239,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccVectorAveragingPhaseAlignmentEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccVectorAveragingPhaseAlignmentEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccVectorAveragingPhaseAlignmentEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccVectorAveragingPhaseAlignmentEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -278,9 +278,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccMeasurementMode, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccMeasurementMode)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccMeasurementMode, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccMeasurementMode)valueRaw;
                 return _retVal;
             }
             finally
@@ -317,9 +317,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccEvmReferenceDataSymbolsMode, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccEvmReferenceDataSymbolsMode)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccEvmReferenceDataSymbolsMode, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccEvmReferenceDataSymbolsMode)valueRaw;
                 return _retVal;
             }
             finally
@@ -356,9 +356,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccEvmUnit, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccEvmUnit)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccEvmUnit, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccEvmUnit)valueRaw;
                 return _retVal;
             }
             finally
@@ -395,9 +395,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAcquisitionLengthMode, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccAcquisitionLengthMode)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAcquisitionLengthMode, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccAcquisitionLengthMode)valueRaw;
                 return _retVal;
             }
             finally
@@ -550,9 +550,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccCombinedSignalDemodulationEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccCombinedSignalDemodulationEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccCombinedSignalDemodulationEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccCombinedSignalDemodulationEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -629,9 +629,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccBurstStartDetectionEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccBurstStartDetectionEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccBurstStartDetectionEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccBurstStartDetectionEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -668,9 +668,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccFrequencyErrorEstimationMethod, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccFrequencyErrorEstimationMethod)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccFrequencyErrorEstimationMethod, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccFrequencyErrorEstimationMethod)valueRaw;
                 return _retVal;
             }
             finally
@@ -707,9 +707,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccCommonClockSourceEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccCommonClockSourceEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccCommonClockSourceEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccCommonClockSourceEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -746,9 +746,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAmplitudeTrackingEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccAmplitudeTrackingEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAmplitudeTrackingEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccAmplitudeTrackingEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -785,9 +785,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccPhaseTrackingEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccPhaseTrackingEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccPhaseTrackingEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccPhaseTrackingEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -824,9 +824,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccSymbolClockErrorCorrectionEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccSymbolClockErrorCorrectionEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccSymbolClockErrorCorrectionEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccSymbolClockErrorCorrectionEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -863,9 +863,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccSpectrumInverted, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccSpectrumInverted)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccSpectrumInverted, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccSpectrumInverted)valueRaw;
                 return _retVal;
             }
             finally
@@ -902,9 +902,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelEstimationType, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccChannelEstimationType)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelEstimationType, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccChannelEstimationType)valueRaw;
                 return _retVal;
             }
             finally
@@ -941,9 +941,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelEstimationInterpolationType, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccChannelEstimationInterpolationType)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelEstimationInterpolationType, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccChannelEstimationInterpolationType)valueRaw;
                 return _retVal;
             }
             finally
@@ -1052,9 +1052,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelEstimationLLtfEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccChannelEstimationLLtfEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelEstimationLLtfEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccChannelEstimationLLtfEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1091,9 +1091,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccPowerMeasurementEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccPowerMeasurementEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccPowerMeasurementEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccPowerMeasurementEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1240,9 +1240,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelMatrixPowerEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccChannelMatrixPowerEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelMatrixPowerEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccChannelMatrixPowerEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1279,9 +1279,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQImpairmentsEstimationEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccIQImpairmentsEstimationEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQImpairmentsEstimationEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccIQImpairmentsEstimationEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1318,9 +1318,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQImpairmentsModel, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccIQImpairmentsModel)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQImpairmentsModel, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccIQImpairmentsModel)valueRaw;
                 return _retVal;
             }
             finally
@@ -1357,9 +1357,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQGainImbalanceCorrectionEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccIQGainImbalanceCorrectionEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQGainImbalanceCorrectionEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccIQGainImbalanceCorrectionEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1396,9 +1396,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQQuadratureErrorCorrectionEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccIQQuadratureErrorCorrectionEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQQuadratureErrorCorrectionEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccIQQuadratureErrorCorrectionEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1435,9 +1435,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQTimingSkewCorrectionEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccIQTimingSkewCorrectionEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQTimingSkewCorrectionEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccIQTimingSkewCorrectionEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1474,9 +1474,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQImpairmentsPerSubcarrierEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccIQImpairmentsPerSubcarrierEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccIQImpairmentsPerSubcarrierEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccIQImpairmentsPerSubcarrierEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1513,9 +1513,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccUnusedToneErrorMaskReference, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccUnusedToneErrorMaskReference)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccUnusedToneErrorMaskReference, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccUnusedToneErrorMaskReference)valueRaw;
                 return _retVal;
             }
             finally
@@ -1552,9 +1552,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccDataDecodingEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccDataDecodingEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccDataDecodingEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccDataDecodingEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1591,9 +1591,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccNoiseCompensationEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccNoiseCompensationEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccNoiseCompensationEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccNoiseCompensationEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1630,9 +1630,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccNoiseCompensationInputPowerCheckEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccNoiseCompensationInputPowerCheckEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccNoiseCompensationInputPowerCheckEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccNoiseCompensationInputPowerCheckEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1705,9 +1705,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccOptimizeDynamicRangeForEvmEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccOptimizeDynamicRangeForEvmEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccOptimizeDynamicRangeForEvmEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccOptimizeDynamicRangeForEvmEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1780,9 +1780,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAutoLevelAllowOverflow, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccAutoLevelAllowOverflow)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccAutoLevelAllowOverflow, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccAutoLevelAllowOverflow)valueRaw;
                 return _retVal;
             }
             finally
@@ -1858,9 +1858,9 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccConstellationTracesEnabled, selectorString, out x);
-                value = (RFmxWlanMXOfdmModAccConstellationTracesEnabled)x;
+                int valueRaw;
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccConstellationTracesEnabled, selectorString, out valueRaw);
+                value = (RFmxWlanMXOfdmModAccConstellationTracesEnabled)valueRaw;
                 return _retVal;
             }
             finally
@@ -1939,15 +1939,15 @@ namespace NationalInstruments.RFmx.WlanMX
                 Session.SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxWlanMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                int x;
+                int valueRaw;
                 // This reads the Channel Estimation Interpolation Type property, the same one
                 // GetChannelEstimationInterpolationType reads. The obsolete smoothing getter and
                 // the interpolation getter therefore always report the same stored integer, only
                 // cast to different enum types.
-                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelEstimationInterpolationType, selectorString, out x);
+                int _retVal = Session.Properties.GetInt(RFmxWlanMXPropertyId.OfdmModAccChannelEstimationInterpolationType, selectorString, out valueRaw);
                 // The cast does not check range. An integer that matches no smoothing member still
                 // yields an unnamed enum value rather than an error.
-                value = (RFmxWlanMXOfdmModAccChannelEstimationSmoothingEnabled)x;
+                value = (RFmxWlanMXOfdmModAccChannelEstimationSmoothingEnabled)valueRaw;
                 return _retVal;
             }
             finally
